@@ -5,7 +5,7 @@ namespace PackageIO.Encryption
 {
     public class Aes
     {
-        private static AesCryptoServiceProvider d = new AesCryptoServiceProvider();
+        private static AesCryptoServiceProvider d = new AesCryptoServiceProvider { Padding = PaddingMode.None };
         private static ICryptoTransform Encryptor;
         private static ICryptoTransform Decryptor;
 

@@ -5,7 +5,7 @@ namespace PackageIO.Encryption
 {
     public class Des
     {
-        private static DESCryptoServiceProvider e = new DESCryptoServiceProvider();
+        private static DESCryptoServiceProvider e = new DESCryptoServiceProvider { Padding = PaddingMode.None };
         private static ICryptoTransform Encryptor;
         private static ICryptoTransform Decryptor;
 

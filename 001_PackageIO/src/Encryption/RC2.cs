@@ -5,7 +5,7 @@ namespace PackageIO.Encryption
 {
     public class RC2
     {
-        private static RC2CryptoServiceProvider f = new RC2CryptoServiceProvider();
+        private static RC2CryptoServiceProvider f = new RC2CryptoServiceProvider { Padding = PaddingMode.None };
         private static ICryptoTransform Encryptor;
         private static ICryptoTransform Decryptor;
 
