@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using PackageIO;
 using Jormungandr.Converters;
-using DevExpress.XtraEditors.DXErrorProvider;
 using Jormungandr.Properties;
 
 namespace Jormungandr

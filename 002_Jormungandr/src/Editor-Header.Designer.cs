@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using PackageIO;
 using Jormungandr.Converters;
-using DevExpress.XtraEditors.DXErrorProvider;
 using Jormungandr.Properties;
 
 namespace Jormungandr

@@ -4,6 +4,7 @@ using System.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using PackageIO;
+using Jormungandr.Converters;
 
 namespace Jormungandr
 {

@@ -8,19 +8,8 @@ using System.Resources;
 
 namespace Jormungandr
 {
-	public class PartyControls : DevExpress.XtraEditors.XtraUserControl
+	public partial class PartyControls : DevExpress.XtraEditors.XtraUserControl
 	{
-
-	#region Constructor
-
-		public PartyControls()
-		{
-			// The control fields stay null until this runs.
-			InitializeComponent();
-		}
-
-	#endregion
-
 		protected override void Dispose(bool disposing)
 		{
 			// InitializeComponent never assigns components, so this null check keeps Dispose from

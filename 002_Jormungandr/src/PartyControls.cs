@@ -1,12 +1,9 @@
 using System;
 using DevExpress;
 using DevExpress.XtraEditors;
-using DevExpress.Skins;
-using DevExpress.XtraNavBar;
 using DevExpress.XtraTab;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraLayout;
 using System.Runtime.CompilerServices;

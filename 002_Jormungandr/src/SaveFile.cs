@@ -1,12 +1,9 @@
 using System;
 using DevExpress;
 using DevExpress.XtraEditors;
-using DevExpress.Skins;
-using DevExpress.XtraNavBar;
 using DevExpress.XtraTab;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraLayout;
 using PackageIO;
@@ -296,14 +293,15 @@ namespace Jormungandr
 					break;
 				}
 				writer.Position = form.QuestOffset[i];
-				// Quest state is a 16-bit big-endian value: "Active" is 1 (bytes 00 01),
-				// "Complete" is 2, and any other text is 0. The comparison is case-sensitive.
+				// Quest state is written little-endian, so the byte that open reads holds it:
+				// "Active" is 1, "Complete" is 2, and any other text is 0. The comparison is
+				// case-sensitive.
 				if (md.Option == "Active")
-					writer.WriteInt16(Convert.ToInt16((short)1), Endian.Big);
+					writer.WriteInt16(Convert.ToInt16((short)1));
 				else if (md.Option == "Complete")
-					writer.WriteInt16(Convert.ToInt16((short)2), Endian.Big);
+					writer.WriteInt16(Convert.ToInt16((short)2));
 				else
-					writer.WriteInt16(Convert.ToInt16((short)0), Endian.Big);
+					writer.WriteInt16(Convert.ToInt16((short)0));
 
 				// With 50 quest names the last entry (i = 49) reports 98 + 1 = 99.
 				worker.ReportProgress((i * 100 / (form.QuestNames.Length)) + 1, "Quest Data");
@@ -446,8 +444,9 @@ namespace Jormungandr
 						// up in order and length.
 						writer.Position = (form.CharFieldOffset[i] + (804 * j)); //Position of Value
 						SpinEdit spin = getspin(cc.characterFieldSkills, form.CharFieldStats[i]);
-						// Written big-endian, unlike the main stats above.
-						writer.WriteInt16(Convert.ToInt16(spin.EditValue), Endian.Big); //Write Value
+						// Written little-endian like the main stats above, so the slot's first
+						// byte, the one open reads, holds the value.
+						writer.WriteInt16(Convert.ToInt16(spin.EditValue)); //Write Value
 
 						//Worker.ReportProgress
 						worker.ReportProgress(((x + 1) * 100 / total), "Character Data");
@@ -458,7 +457,7 @@ namespace Jormungandr
 					{
 						writer.Position = (form.CharBattleOffset[i] + (804 * j)); //Position of Value
 						SpinEdit spin = getspin(cc.characterBattleSkills, form.CharBattleStats[i]);
-						writer.WriteInt16(Convert.ToInt16(spin.EditValue), Endian.Big); //Write Value
+						writer.WriteInt16(Convert.ToInt16(spin.EditValue)); //Write Value
 
 						//Worker.ReportProgress
 						worker.ReportProgress(((x + 1) * 100 / total), "Character Data");
@@ -469,7 +468,7 @@ namespace Jormungandr
 					{
 						writer.Position = (form.CharSymbolOffset[i] + (804 * j)); //Position of Value
 						SpinEdit spin = getspin(cc.characterSymbols, form.CharSymbolStats[i]);
-						writer.WriteInt16(Convert.ToInt16(spin.EditValue), Endian.Big); //Write Value
+						writer.WriteInt16(Convert.ToInt16(spin.EditValue)); //Write Value
 
 						//Worker.ReportProgress
 						worker.ReportProgress(((x + 1) * 100 / total), "Character Data");
@@ -480,7 +479,7 @@ namespace Jormungandr
 					{
 						writer.Position = (form.CharSpecialOffset[i] + (804 * j)); //Position of Value
 						SpinEdit spin = getspin(cc.characterSpecialSkills, form.CharSpecialStats[i]);
-						writer.WriteInt16(Convert.ToInt16(spin.EditValue), Endian.Big); //Write Value
+						writer.WriteInt16(Convert.ToInt16(spin.EditValue)); //Write Value
 
 						//Worker.ReportProgress
 						worker.ReportProgress(((x + 1) * 100 / total), "Character Data");
