@@ -1,7 +1,7 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Jormungandr;
 using Xunit;
 
 namespace Tests
@@ -9,6 +9,11 @@ namespace Tests
     public class EditorTests
     {
         static readonly string[] TrophyLists = { "EdgeBTCheckList", "ReimiBTCheckList", "FaizeBTCheckList", "LymleBTCheckList", "BacchusBTCheckList", "MeracleBTCheckList", "SarahBTCheckList", "MyuriaBTCheckList", "ArumatBTCheckList" };
+
+        static Form NewEditor()
+        {
+            return (Form)Activator.CreateInstance(Ui.Plugin("Jormungandr").GetType("Jormungandr.Editor"));
+        }
 
         static bool[] Checks(CheckedListBoxControl list)
         {
@@ -20,7 +25,7 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                Editor editor = new Editor();
+                Form editor = NewEditor();
                 foreach (var (box, list, count) in new[] { ("ShipData_100", "ShipDataList", 22), ("WpnData_100", "WeaponDataList", 147) })
                 {
                     CheckedListBoxControl items = Ui.Field<CheckedListBoxControl>(editor, list);
@@ -39,17 +44,17 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                Editor editor = new Editor();
+                Form editor = NewEditor();
                 editor.Show();
-                var quests = Ui.Field<BindingSource>(editor, "QuestDataSource").Cast<Editor.QuestData>().ToList();
-                var monsters = Ui.Field<BindingSource>(editor, "MonsterDataSource").Cast<Editor.MonsterData>().ToList();
+                var quests = Ui.Field<BindingSource>(editor, "QuestDataSource").Cast<object>().ToList();
+                var monsters = Ui.Field<BindingSource>(editor, "MonsterDataSource").Cast<object>().ToList();
                 var questGrid = Ui.Field<DevExpress.XtraGrid.GridControl>(editor, "QuestGridControl");
                 var monsterGrid = Ui.Field<DevExpress.XtraGrid.GridControl>(editor, "MonsterGridControl");
 
                 Ui.Field<CheckEdit>(editor, "QuestData_100").Checked = true;
                 Ui.Field<CheckEdit>(editor, "MonsterData_100").Checked = true;
-                Assert.All(quests, q => Assert.Equal("Complete", q.Option));
-                Assert.All(monsters, m => Assert.True(m.Killed == 100 && m.Info));
+                Assert.All(quests, q => Assert.Equal("Complete", Ui.Field<string>(q, "Option")));
+                Assert.All(monsters, m => Assert.True(Ui.Field<int>(m, "Killed") == 100 && Ui.Field<bool>(m, "Info")));
                 var tabs = Ui.Field<DevExpress.XtraTab.XtraTabControl>(editor, "JorMainTabControl");
                 tabs.SelectedTabPage = tabs.TabPages[3];
                 Assert.Equal("Complete", questGrid.Rows[quests.Count - 1].Cells[1].Value);
@@ -58,8 +63,8 @@ namespace Tests
 
                 Ui.Field<CheckEdit>(editor, "QuestData_100").Checked = false;
                 Ui.Field<CheckEdit>(editor, "MonsterData_100").Checked = false;
-                Assert.All(quests, q => Assert.Equal("NA", q.Option));
-                Assert.All(monsters, m => Assert.True(m.Killed == 0 && !m.Info));
+                Assert.All(quests, q => Assert.Equal("NA", Ui.Field<string>(q, "Option")));
+                Assert.All(monsters, m => Assert.True(Ui.Field<int>(m, "Killed") == 0 && !Ui.Field<bool>(m, "Info")));
                 Assert.Equal(false, monsterGrid.Rows[0].Cells[2].Value);
                 editor.Dispose();
             });
@@ -70,7 +75,7 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                Editor editor = new Editor();
+                Form editor = NewEditor();
                 ComboBoxEdit combo = Ui.Field<ComboBoxEdit>(editor, "BT_ComobBox");
                 var lists = TrophyLists.Select(name => Ui.Field<CheckedListBoxControl>(editor, name)).ToArray();
 

@@ -54,16 +54,41 @@ namespace Tests
             }
         }
 
-        /// <summary>A field of the object, public or not.</summary>
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        /// <summary>
+        /// A field or property of the object, public or not. The plug-ins' own types are reached
+        /// this way, as the program reaches them: through the assemblies it loads from Plugins.
+        /// </summary>
         public static T Field<T>(object owner, string name)
         {
             for (Type type = owner.GetType(); type != null; type = type.BaseType)
             {
-                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+                FieldInfo field = type.GetField(name, Any);
                 if (field != null)
                     return (T)field.GetValue(owner);
+                PropertyInfo property = type.GetProperty(name, Any);
+                if (property != null)
+                    return (T)property.GetValue(owner);
             }
             throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        public static void Set(object owner, string name, object value)
+        {
+            owner.GetType().GetProperty(name, Any).SetValue(owner, value);
+        }
+
+        /// <summary>Calls a method of the object, public or not.</summary>
+        public static object Call(object owner, string name, params object[] arguments)
+        {
+            return owner.GetType().GetMethod(name, Any).Invoke(owner, arguments);
+        }
+
+        /// <summary>A plug-in assembly from the Plugins folder beside the program.</summary>
+        public static Assembly Plugin(string name)
+        {
+            return Assembly.LoadFrom(System.IO.Path.Combine(Application.StartupPath, "Plugins", name + ".dll"));
         }
     }
 }

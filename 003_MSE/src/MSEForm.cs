@@ -1,10 +1,10 @@
 /*
  * The main ribbon window. At construction it loads plugins from the Plugins folder beside the
- * executable, initializes the input plugins, fills the plugin window's data source, and greys out
+ * executable, initializes the editor plugins, fills the plugin window's data source, and greys out
  * the file buttons while no MDI child is open. A file picked in the open dialog or dropped on the
  * window goes to OpenFile.VerifyFile, which names a plugin. That plugin is looked up in
  * Global.Plugins.AvailablePlugins, given the path and opened, and the file buttons are then
- * enabled. Saving calls Save on every input plugin. Closing the window cancels the worker, then
+ * enabled. Saving calls Save on every editor plugin. Closing the window cancels the worker, then
  * closes and disposes every plugin.
  */
 using System;
@@ -17,7 +17,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Internal;
 using PluginInterface;
 using MSE.Types;
-using SevenZip;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Ribbon;
 using System.IO.Compression;
@@ -69,10 +68,10 @@ namespace MSE
                 string filename;
                 filename = System.IO.Path.GetFileName(availablePlugin.AssemblyPath);
 
-                // only the input plugins gets initialized on startup
-                if (availablePlugin.Instance.Type == PluginInterface.PluginType.Input)
+                // only the editor plugins gets initialized on startup
+                if (availablePlugin.Instance.Type == PluginInterface.PluginType.Editor)
                 {
-                    // Only input plugins are initialized here. Other plugin types are still listed
+                    // Only editor plugins are initialized here. Other plugin types are still listed
                     // and are still closed and disposed on form close.
                     availablePlugin.Instance.Initialize();
                 }
@@ -350,15 +349,15 @@ namespace MSE
             }
 
             /// <summary>
-            /// Every input plugin is told to save, whichever plugin opened the current file.
+            /// Every editor plugin is told to save, whichever plugin opened the current file.
             /// Nothing here checks SaveFileCompleted.
             /// </summary>
             private void MSEFilesSaveFileBtn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
             {
-                // Save the file through the input plugins
+                // Save the file through the editor plugins
                 foreach (AvailablePlugin availableplugin in Global.Plugins.AvailablePlugins)
                 {
-                    if (availableplugin.Instance.Type == PluginInterface.PluginType.Input)
+                    if (availableplugin.Instance.Type == PluginInterface.PluginType.Editor)
                     {
                         availableplugin.Instance.Save();
                     }
