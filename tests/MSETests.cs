@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
+using System.Security.Cryptography;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
@@ -38,11 +38,68 @@ namespace Tests
             Ui.Run(() =>
             {
                 Ui.Field<OpenFileDialog>(form, "MSEopenFileDialog").FileName = file;
-                typeof(MSEForm).GetMethod("MSEopenFileDialog_FileOk", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(form, new object[] { null, new System.ComponentModel.CancelEventArgs() });
+                Ui.Call(form, "MSEopenFileDialog_FileOk", null, new System.ComponentModel.CancelEventArgs());
             });
             Ui.WaitFor(() => Editor.Instance.OpenFileCompleted);
             return Editor.Instance.PluginForm;
+        }
+
+        /// <summary>Clicks Save File and waits until the editor has written the file.</summary>
+        void Save()
+        {
+            Ui.Run(() => Ui.Field<BarButtonItem>(form, "MSERibbonStartFilesSaveFileBtn").PerformClick());
+            Ui.WaitFor(() => Editor.Instance.SaveFileCompleted);
+        }
+
+        static byte[] Sha1(byte[] data, int offset, int count)
+        {
+            using (SHA1 sha = SHA1.Create())
+                return sha.ComputeHash(data, offset, count);
+        }
+
+        static void BigEndian(byte[] data, int offset, int value)
+        {
+            for (int i = 0; i < 4; i++)
+                data[offset + i] = (byte)(value >> (24 - 8 * i));
+        }
+
+        [Fact]
+        public void SaveRehashesTheActiveTableItsTopHashAndTheHeader()
+        {
+            const int blocks = (Package.Size - 0xC000) / 0x1000;
+            string file = Package.Write(data =>
+            {
+                BigEndian(data, 0x340, 0x971A);
+                BigEndian(data, 0x395, blocks);
+                for (int i = 0; i < 0x1000; i++)
+                {
+                    data[0xA000 + i] = 1;
+                    data[0xB000 + i] = 2;
+                }
+                Sha1(data, 0xB000, 0x1000).CopyTo(data, 0x381);
+            });
+            Open(file);
+            Save();
+
+            byte[] saved = File.ReadAllBytes(file);
+            for (int i = 0; i < blocks; i++)
+            {
+                Assert.Equal(Sha1(saved, 0xC000 + 0x1000 * i, 0x1000), saved.Skip(0xB000 + 0x18 * i).Take(0x14));
+                Assert.Equal(new byte[] { 2, 2, 2, 2 }, saved.Skip(0xB014 + 0x18 * i).Take(4));
+            }
+            Assert.All(saved.Skip(0xA000).Take(0x1000), b => Assert.Equal(1, b));
+            Assert.Equal(Sha1(saved, 0xB000, 0x1000), saved.Skip(0x381).Take(0x14));
+            Assert.Equal(Sha1(saved, 0x344, 0xA000 - 0x344), saved.Skip(0x32C).Take(0x14));
+        }
+
+        [Fact]
+        public void RehashLeavesAPackageOfAnotherLayoutAsItIs()
+        {
+            string file = Package.Write(data => BigEndian(data, 0x340, 0xB5F0));
+            byte[] before = File.ReadAllBytes(file);
+            Editor.Instance.File = file;
+            Ui.Run(() => form.RehashResign(Editor.Instance));
+            Assert.Equal(before, File.ReadAllBytes(file));
         }
 
         [Fact]
@@ -83,9 +140,8 @@ namespace Tests
                 Ui.Field<SpinEdit>(party, "Money_Num").Value = 654321;
                 ((SpinEdit)fieldSkills.Controls[firstSkill]).Value = 9;
                 Ui.Set(quests[1], "Option", "Active");
-                Ui.Field<BarButtonItem>(form, "MSERibbonStartFilesSaveFileBtn").PerformClick();
             });
-            Ui.WaitFor(() => Editor.Instance.SaveFileCompleted);
+            Save();
 
             byte[] saved = File.ReadAllBytes(file);
             Assert.Equal(654321, BitConverter.ToInt32(saved, 0xD108));

@@ -1,11 +1,14 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Security.Cryptography;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using MSE.Types;
+using PackageIO;
 using PluginInterface;
 
 namespace MSE
@@ -89,8 +92,72 @@ namespace MSE
             }
         }
 
+        /// <summary>
+        /// Computes again the SHA-1 hashes of the package at plugin.File after a plugin changed it:
+        /// each allocated block's entry in the active level-0 table, then the top hash of that
+        /// table, then the header hash. Packages whose header doesn't end at 0xA000 or 0xB000, or
+        /// whose data takes more than one table's 170 blocks, are left as they are. The signature
+        /// needs the console's own key, which this program doesn't hold, so it stays as it is.
+        /// </summary>
         public void RehashResign(IPlugin plugin)
         {
+            Reader reader = new Reader(plugin.File);
+            reader.Position = 0x340;
+            long headerEnd = (reader.ReadInt32() + 0xFFF) & 0xF000;
+            reader.Position = 0x395;
+            int blocks = reader.ReadInt32();
+            if ((headerEnd != 0xA000 && headerEnd != 0xB000) || blocks > 0xAA)
+            {
+                reader.Close();
+                ChangeStatusBarText("Package left as it is: not a layout this program rehashes");
+                return;
+            }
+
+            // The active table is the copy whose hash the package holds as its top hash.
+            reader.Position = 0x381;
+            string topHash = reader.ReadHexString(0x14);
+            long table = headerEnd;
+            if (headerEnd == 0xA000 && Hash(reader, 0xA000, 0x1000) != topHash && Hash(reader, 0xB000, 0x1000) == topHash)
+                table = 0xB000;
+
+            string[] blockHashes = new string[blocks];
+            for (int i = 0; i < blocks; i++)
+                blockHashes[i] = Hash(reader, 0xC000 + 0x1000L * i, 0x1000);
+            reader.Close();
+
+            Writer writer = new Writer(plugin.File);
+            for (int i = 0; i < blocks; i++)
+            {
+                writer.Position = table + 0x18 * i;
+                writer.WriteHexString(blockHashes[i]);
+            }
+            writer.Close();
+
+            reader = new Reader(plugin.File);
+            topHash = Hash(reader, table, 0x1000);
+            reader.Close();
+            writer = new Writer(plugin.File) { Position = 0x381 };
+            writer.WriteHexString(topHash);
+            writer.Close();
+
+            reader = new Reader(plugin.File);
+            string headerHash = Hash(reader, 0x344, (int)(headerEnd - 0x344));
+            reader.Close();
+            writer = new Writer(plugin.File) { Position = 0x32C };
+            writer.WriteHexString(headerHash);
+            writer.Close();
+
+            ChangeStatusBarText("Package rehashed");
+        }
+
+        /// <summary>
+        /// The SHA-1 of Length bytes from Offset, as hex.
+        /// </summary>
+        private static string Hash(Reader reader, long Offset, int Length)
+        {
+            reader.Position = Offset;
+            using (SHA1 sha = SHA1.Create())
+                return BitConverter.ToString(sha.ComputeHash(reader.ReadBytes(Length))).Replace("-", "");
         }
     }
 }
