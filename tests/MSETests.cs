@@ -32,9 +32,15 @@ namespace Tests
             get { return Global.Plugins.AvailablePlugins.Find("Jormungandr v3"); }
         }
 
+        AvailablePlugin Items
+        {
+            get { return Global.Plugins.AvailablePlugins.Find("Jormungandr - Item Editor"); }
+        }
+
         /// <summary>Picks the file in the open dialog and waits until the editor has read it.</summary>
         Form Open(string file)
         {
+            Editor.Instance.OpenFileCompleted = false;
             Ui.Run(() =>
             {
                 Ui.Field<OpenFileDialog>(form, "MSEopenFileDialog").FileName = file;
@@ -57,10 +63,15 @@ namespace Tests
                 return sha.ComputeHash(data, offset, count);
         }
 
-        static void BigEndian(byte[] data, int offset, int value)
+        static void BigEndian(byte[] data, long offset, int value, int size = 4)
         {
-            for (int i = 0; i < 4; i++)
-                data[offset + i] = (byte)(value >> (24 - 8 * i));
+            for (int i = 0; i < size; i++)
+                data[offset + i] = (byte)(value >> (8 * (size - 1 - i)));
+        }
+
+        static int BigEndian(byte[] data, long offset)
+        {
+            return data[offset] << 8 | data[offset + 1];
         }
 
         [Fact]
@@ -109,6 +120,59 @@ namespace Tests
             RibbonControl ribbon = Ui.Field<RibbonControl>(form, "MSERibbon");
             Assert.Contains(ribbon.Pages[0].Groups.SelectMany(g => g.ItemLinks), link => link.Item.Caption == "Open Editor");
             Assert.NotNull(Editor.Instance.PluginForm);
+
+            Assert.Equal(PluginType.Addon, Items.Instance.Type);
+            Assert.Contains(Items.Instance, Editor.Instance.AvailableAddons.Cast<IPlugin>());
+            BarItem itemsButton = ribbon.Pages[0].Groups.Find(g => g.Name == "Jormungandr").ItemLinks.Select(l => l.Item).Single(i => i.Caption == "Items");
+            Assert.False(itemsButton.Enabled);
+        }
+
+        [Fact]
+        public void ItemsAreReadCheckedAndWrittenBackWithTheEditorsSave()
+        {
+            Form items = Ui.Field<Form>(Items.Instance, "editor");
+            uint storage = Ui.Field<uint>(items, "Item_Storage"), properties = Ui.Field<uint>(items, "Item_Properties");
+            uint usable = Ui.Field<uint[]>(items, "UsableItem_Offsets")[0], food = Ui.Field<uint[]>(items, "FoodItem_Offsets")[0], weapon = Ui.Field<uint[]>(items, "Weapon_Offsets")[0];
+            int usableID = (int)Ui.Field<uint[]>(items, "UsableItem_ID")[0] * 32 + 1, foodID = (int)Ui.Field<uint[]>(items, "FoodItem_ID")[0] * 32 + 1, weaponID = Ui.Field<int[]>(items, "WeaponID")[0];
+            string file = Package.Write(data =>
+            {
+                // Twenty copies of a usable item, then twenty of a weapon whose first copy the
+                // first character has equipped, laid out as SaveFile writes them.
+                BigEndian(data, usable, 20, 2);
+                BigEndian(data, weapon, 40, 2);
+                for (int j = 0; j < 20; j++)
+                {
+                    BigEndian(data, storage + 4 * j, usableID, 2);
+                    BigEndian(data, storage + 4 * j + 2, 2, 2);
+                    BigEndian(data, storage + 4 * (20 + j), weaponID + (j == 0 ? 2 : 0), 2);
+                    BigEndian(data, storage + 4 * (20 + j) + 2, 13 + 4 * j, 2);
+                    BigEndian(data, properties + 24 * j + 18, 7 + j, 2);
+                }
+            });
+            CheckedListBoxControl[] lists = new[] { "Usable", "Food", "Weapon" }.Select(kind => Ui.Field<CheckedListBoxControl>(Ui.Field<object>(items, kind), "ItemType")).ToArray();
+            BarItem itemsButton = Ui.Field<BarItem>(Items.Instance, "itemBtn");
+
+            Open(file);
+            Ui.Run(() =>
+            {
+                Assert.True(itemsButton.Enabled);
+                Assert.Equal(new[] { true, false, true }, lists.Select(l => l.GetItemChecked(0)));
+                Assert.Equal(1, Ui.Field<int[,,]>(items, "WeaponData_Read")[0, 0, 9]);
+                Assert.Equal(7, Ui.Field<ushort[,]>(items, "WeaponFactor1")[0, 0]);
+                lists[1].SetItemChecked(0, true);
+            });
+            Save();
+
+            byte[] saved = File.ReadAllBytes(file);
+            Assert.Equal(new[] { usableID, foodID, weaponID + 2 }, new[] { 0, 20, 40 }.Select(slot => BigEndian(saved, storage + 4 * slot)));
+            Assert.Equal(new[] { 20, 40, 60 }, new[] { usable, food, weapon }.Select(table => BigEndian(saved, table)));
+            Assert.Equal(new[] { 1, 21, 41 }, new[] { 0, 1, 2 }.Select(entry => BigEndian(saved, 159510 + 80 * entry)));
+            Assert.Equal(7, BigEndian(saved, properties + 18));
+            Assert.Equal(41, BigEndian(saved, 0xD64C));
+
+            Ui.Run(() => lists[1].SetItemChecked(0, false));
+            Open(file);
+            Ui.Run(() => Assert.All(lists, l => Assert.True(l.GetItemChecked(0))));
         }
 
         [Fact]
@@ -150,6 +214,15 @@ namespace Tests
             Assert.Equal(1, saved[0x733E1]);
             Assert.NotEqual(0u, BitConverter.ToUInt32(saved, 0xC038));
             Assert.Equal(BitConverter.ToUInt32(saved, 0xC038), BitConverter.ToUInt32(saved, 0xC03C));
+        }
+
+        [Fact]
+        public void CheckRequirementsFollowsRequire()
+        {
+            Assert.True(form.checkRequirements(Editor.Instance));
+            Assert.True(form.checkRequirements(Items.Instance));
+            ((System.Collections.IList)Global.Plugins.AvailablePlugins).Remove(Editor);
+            Assert.False(form.checkRequirements(Items.Instance));
         }
 
         [Fact]

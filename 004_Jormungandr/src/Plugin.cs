@@ -42,7 +42,7 @@ namespace Jormungandr
 
         private readonly string myRequire = "Jormungandr v3";
 
-        private readonly PluginType myType = PluginType.Editor;
+        private readonly PluginType myType = PluginType.Addon;
 
         /// <summary>
         /// Read from the executing assembly's metadata, so it follows the built assembly version

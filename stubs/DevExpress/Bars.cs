@@ -324,6 +324,11 @@ namespace DevExpress.XtraBars.Ribbon
 
         private void Update(object sender, EventArgs e)
         {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new EventHandler(Update), sender, e);
+                return;
+            }
             Text = myItem.Caption;
             Name = myItem.Name;
             Enabled = myItem.Enabled;
