@@ -6,10 +6,8 @@ namespace PackageIO
     /// <summary>
     /// Reads numbers, bytes and hex strings from a file in the chosen byte order
     /// </summary>
-    public class Reader
+    public class Reader : PackageStream
     {
-        private FileStream Stream;
-
         /// <summary>
         /// Opens the file to read its numbers in Big Endian
         /// </summary>
@@ -20,32 +18,8 @@ namespace PackageIO
         /// <summary>
         /// Opens the file to read its numbers in the given byte order
         /// </summary>
-        public Reader(string File, Endian Endian)
+        public Reader(string File, Endian Endian) : base(File, Endian, FileAccess.Read)
         {
-            Stream = new FileStream(File, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-            CurrentEndian = Endian;
-        }
-
-        /// <summary>
-        /// The offset of the next read
-        /// </summary>
-        public long Position
-        {
-            get { return Stream.Position; }
-            set { Stream.Position = value; }
-        }
-
-        /// <summary>
-        /// The byte order of the numbers read
-        /// </summary>
-        public Endian CurrentEndian { get; set; }
-
-        /// <summary>
-        /// Switches between Big and Little Endian
-        /// </summary>
-        public void SwapEndian()
-        {
-            CurrentEndian = CurrentEndian == Endian.Big ? Endian.Little : Endian.Big;
         }
 
         /// <summary>
@@ -95,14 +69,6 @@ namespace PackageIO
             for (int i = 0; i < Size; i++)
                 Value = (Value << 8) | Bytes[CurrentEndian == Endian.Big ? i : Size - 1 - i];
             return Value;
-        }
-
-        /// <summary>
-        /// Releases the file
-        /// </summary>
-        public void Close()
-        {
-            Stream.Close();
         }
     }
 }

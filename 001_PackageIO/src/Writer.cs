@@ -6,10 +6,8 @@ namespace PackageIO
     /// <summary>
     /// Writes numbers and hex strings in place into an existing file in the chosen byte order
     /// </summary>
-    public class Writer
+    public class Writer : PackageStream
     {
-        private FileStream Stream;
-
         /// <summary>
         /// Opens the file to write its numbers in Big Endian
         /// </summary>
@@ -20,32 +18,8 @@ namespace PackageIO
         /// <summary>
         /// Opens the file to write its numbers in the given byte order
         /// </summary>
-        public Writer(string File, Endian Endian)
+        public Writer(string File, Endian Endian) : base(File, Endian, FileAccess.ReadWrite)
         {
-            Stream = new FileStream(File, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
-            CurrentEndian = Endian;
-        }
-
-        /// <summary>
-        /// The offset of the next write
-        /// </summary>
-        public long Position
-        {
-            get { return Stream.Position; }
-            set { Stream.Position = value; }
-        }
-
-        /// <summary>
-        /// The byte order of the numbers written
-        /// </summary>
-        public Endian CurrentEndian { get; set; }
-
-        /// <summary>
-        /// Switches between Big and Little Endian
-        /// </summary>
-        public void SwapEndian()
-        {
-            CurrentEndian = CurrentEndian == Endian.Big ? Endian.Little : Endian.Big;
         }
 
         /// <summary>
@@ -90,14 +64,6 @@ namespace PackageIO
             for (int i = 0; i < Size; i++)
                 Bytes[CurrentEndian == Endian.Big ? Size - 1 - i : i] = (byte)(Value >> (8 * i));
             Stream.Write(Bytes, 0, Size);
-        }
-
-        /// <summary>
-        /// Releases the file
-        /// </summary>
-        public void Close()
-        {
-            Stream.Close();
         }
     }
 }
