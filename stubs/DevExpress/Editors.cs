@@ -14,12 +14,10 @@ namespace DevExpress.XtraEditors
 {
     public class XtraForm : Form
     {
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 
     public class XtraUserControl : UserControl
     {
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 
     public class LabelControl : Label
@@ -50,7 +48,6 @@ namespace DevExpress.XtraEditors
         public StyleController() { }
         public StyleController(IContainer container) { container.Add(this); }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public void BeginInit() { }
         public void EndInit() { }
     }

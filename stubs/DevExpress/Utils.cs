@@ -15,13 +15,11 @@ namespace DevExpress.Utils
     public class FormatInfo
     {
         public FormatType FormatType { get; set; }
-        public string FormatString { get; set; }
     }
 
     public class TextOptions
     {
         public HorzAlignment HAlignment { get; set; }
-        public VertAlignment VAlignment { get; set; }
     }
 
     public class AppearanceOptions
@@ -29,8 +27,6 @@ namespace DevExpress.Utils
         public bool UseTextOptions { get; set; }
         public bool UseBackColor { get; set; }
         public bool UseBorderColor { get; set; }
-        public bool UseFont { get; set; }
-        public bool UseForeColor { get; set; }
     }
 
     public class AppearanceObject
@@ -40,7 +36,6 @@ namespace DevExpress.Utils
         public Color BackColor { get; set; }
         public Color BackColor2 { get; set; }
         public Color BorderColor { get; set; }
-        public Color ForeColor { get; set; }
         public Font Font { get; set; }
     }
 }
