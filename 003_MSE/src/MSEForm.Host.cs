@@ -113,51 +113,51 @@ namespace MSE
                 return;
             }
 
-            // The active table is the copy whose hash the package holds as its top hash.
-            reader.Position = 0x381;
-            string topHash = reader.ReadHexString(0x14);
-            long table = headerEnd;
-            if (headerEnd == 0xA000 && Hash(reader, 0xA000, 0x1000) != topHash && Hash(reader, 0xB000, 0x1000) == topHash)
-                table = 0xB000;
-
-            string[] blockHashes = new string[blocks];
-            for (int i = 0; i < blocks; i++)
-                blockHashes[i] = Hash(reader, 0xC000 + 0x1000L * i, 0x1000);
-            reader.Close();
-
-            Writer writer = new Writer(plugin.File);
-            for (int i = 0; i < blocks; i++)
+            using (SHA1 sha = SHA1.Create())
             {
-                writer.Position = table + 0x18 * i;
-                writer.WriteHexString(blockHashes[i]);
+                reader.Position = 0x344;
+                byte[] header = reader.ReadBytes((int)(headerEnd - 0x344));
+                byte[] topHash = header.Skip(0x381 - 0x344).Take(0x14).ToArray();
+
+                // The active table is the copy whose hash the package holds as its top hash.
+                long tableOffset = headerEnd;
+                byte[] table = reader.ReadBytes(0x1000);
+                if (headerEnd == 0xA000 && !sha.ComputeHash(table).SequenceEqual(topHash))
+                {
+                    byte[] second = reader.ReadBytes(0x1000);
+                    if (sha.ComputeHash(second).SequenceEqual(topHash))
+                    {
+                        tableOffset = 0xB000;
+                        table = second;
+                    }
+                }
+
+                for (int i = 0; i < blocks; i++)
+                {
+                    reader.Position = 0xC000 + 0x1000L * i;
+                    sha.ComputeHash(reader.ReadBytes(0x1000)).CopyTo(table, 0x18 * i);
+                }
+                reader.Close();
+
+                // The top hash lies inside the header, so it is set before the header is hashed.
+                topHash = sha.ComputeHash(table);
+                topHash.CopyTo(header, 0x381 - 0x344);
+
+                Writer writer = new Writer(plugin.File) { Position = tableOffset };
+                writer.WriteHexString(Hex(table));
+                writer.Position = 0x381;
+                writer.WriteHexString(Hex(topHash));
+                writer.Position = 0x32C;
+                writer.WriteHexString(Hex(sha.ComputeHash(header)));
+                writer.Close();
             }
-            writer.Close();
-
-            reader = new Reader(plugin.File);
-            topHash = Hash(reader, table, 0x1000);
-            reader.Close();
-            writer = new Writer(plugin.File) { Position = 0x381 };
-            writer.WriteHexString(topHash);
-            writer.Close();
-
-            reader = new Reader(plugin.File);
-            string headerHash = Hash(reader, 0x344, (int)(headerEnd - 0x344));
-            reader.Close();
-            writer = new Writer(plugin.File) { Position = 0x32C };
-            writer.WriteHexString(headerHash);
-            writer.Close();
 
             ChangeStatusBarText("Package rehashed");
         }
 
-        /// <summary>
-        /// The SHA-1 of Length bytes from Offset, as hex.
-        /// </summary>
-        private static string Hash(Reader reader, long Offset, int Length)
+        private static string Hex(byte[] bytes)
         {
-            reader.Position = Offset;
-            using (SHA1 sha = SHA1.Create())
-                return BitConverter.ToString(sha.ComputeHash(reader.ReadBytes(Length))).Replace("-", "");
+            return BitConverter.ToString(bytes).Replace("-", "");
         }
     }
 }
