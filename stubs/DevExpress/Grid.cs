@@ -92,10 +92,9 @@ namespace DevExpress.XtraGrid
             {
                 base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
                 SpinEditingControl control = (SpinEditingControl)DataGridView.EditingControl;
-                SpinCell template = (SpinCell)OwningColumn.CellTemplate;
-                bool bounded = template.mySpin != null && template.mySpin.MinValue != template.mySpin.MaxValue;
-                control.Minimum = bounded ? template.mySpin.MinValue : int.MinValue;
-                control.Maximum = bounded ? template.mySpin.MaxValue : int.MaxValue;
+                bool bounded = mySpin != null && mySpin.MinValue != mySpin.MaxValue;
+                control.Minimum = bounded ? mySpin.MinValue : int.MinValue;
+                control.Maximum = bounded ? mySpin.MaxValue : int.MaxValue;
                 control.Value = Math.Min(control.Maximum, Math.Max(control.Minimum, Convert.ToDecimal(GetValue(rowIndex) ?? 0)));
             }
         }
