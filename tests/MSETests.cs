@@ -217,6 +217,35 @@ namespace Tests
         }
 
         [Fact]
+        public void PluginsButtonShowsEveryPluginFound()
+        {
+            Ui.Run(() => Ui.Field<BarButtonItem>(form, "MSERibbonStartFilesPluginBtn").PerformClick());
+            Form plugins = Ui.Field<Form>(form, "plugin");
+            DataGridView rows = Ui.Field<DataGridView>(plugins, "pluginGridControl");
+            Ui.Run(() =>
+            {
+                Assert.True(plugins.Visible);
+                Assert.Equal(new[] { "Jormungandr - Item Editor Addon Jormungandr.Items.dll", "Jormungandr v3 Editor Jormungandr.dll" },
+                    rows.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colName"].Value + " " + r.Cells["colType"].Value + " " + r.Cells["colFilename"].Value));
+            });
+        }
+
+        [Fact]
+        public void CloseEndsMSEWithAFileOpenAndThePluginsWindowShown()
+        {
+            Form editor = Open(Package.Write());
+            bool closed = false;
+            Ui.Run(() =>
+            {
+                Ui.Field<BarButtonItem>(form, "MSERibbonStartFilesPluginBtn").PerformClick();
+                form.FormClosed += (s, e) => closed = true;
+                form.Close();
+                Assert.True(closed);
+                Assert.True(editor.IsDisposed);
+            });
+        }
+
+        [Fact]
         public void CheckRequirementsFollowsRequire()
         {
             Assert.True(form.checkRequirements(Editor.Instance));

@@ -312,15 +312,16 @@ namespace Jormungandr
 
 
         /// <summary>
-        /// Hide form and prevent it from closing.
+        /// Hide form and prevent it from closing, unless its MDI parent is closing.
         /// </summary>
         private void Editor_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Cancelling the close keeps this Editor and its loaded data alive to be shown again.
+            // When MSE itself closes, the close goes on, so MSE can close too.
             // plugin.activeForm is cleared before the form hides.
             plugin.activeForm = false;
             this.Hide();
-            e.Cancel = true;
+            e.Cancel = e.CloseReason != CloseReason.MdiFormClosing;
         }
 
         private void QuestInfo_EditValueChanged(object sender, EventArgs e)

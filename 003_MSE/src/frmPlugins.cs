@@ -37,11 +37,12 @@ namespace MSE
         }
 
         /// <summary>
-        /// Hide the window instead of closing it, so the Plugins button can show it again.
+        /// Hide the window instead of closing it, so the Plugins button can show it again; when
+        /// MSE itself closes, the close goes on.
         /// </summary>
         private void frmPlugins_FormClosing(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = true;
+            e.Cancel = e.CloseReason != CloseReason.MdiFormClosing;
             Hide();
             MSEForm.frmPlugin_change(false);
         }

@@ -292,7 +292,7 @@ namespace DevExpress.XtraBars.Ribbon
                 foreach (RibbonPageGroup group in mySelectedPage.Groups)
                 {
                     GroupBox box = new GroupBox { Text = group.Text, Name = group.Name, AutoSize = true, Height = 90 };
-                    FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, WrapContents = false };
+                    FlowLayoutPanel buttons = new FlowLayoutPanel { Location = box.DisplayRectangle.Location, AutoSize = true, WrapContents = false };
                     foreach (BarItemLink link in group.ItemLinks)
                         buttons.Controls.Add(new BarItemButton(link.Item));
                     box.Controls.Add(buttons);

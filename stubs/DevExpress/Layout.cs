@@ -236,7 +236,7 @@ namespace DevExpress.XtraLayout
                     Rectangle bounds = area.Value;
                     group.Header = new Button { FlatStyle = FlatStyle.Flat, TextAlign = ContentAlignment.MiddleLeft };
                     group.Header.Bounds = group.TextLocation == Locations.Left
-                        ? new Rectangle(Math.Max(0, bounds.Left - HeaderHeight - 2), bounds.Top, HeaderHeight, HeaderHeight)
+                        ? new Rectangle(group.Location.X, bounds.Top, HeaderHeight, HeaderHeight)
                         : new Rectangle(bounds.Left, Math.Max(0, bounds.Top - HeaderHeight - 2), bounds.Width, HeaderHeight);
                     group.Header.Click += (s, e) => group.Expanded = !group.Expanded;
                     Controls.Add(group.Header);
