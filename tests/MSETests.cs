@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
@@ -214,6 +215,24 @@ namespace Tests
             Assert.Equal(1, saved[0x733E1]);
             Assert.NotEqual(0u, BitConverter.ToUInt32(saved, 0xC038));
             Assert.Equal(BitConverter.ToUInt32(saved, 0xC038), BitConverter.ToUInt32(saved, 0xC03C));
+        }
+
+        [Fact]
+        public void SaveCancelledDuringTheTrophiesWritesNothingMore()
+        {
+            Form items = Ui.Field<Form>(Items.Instance, "editor");
+            Form editor = Editor.Instance.PluginForm;
+            uint lastTrophies = Ui.Field<uint[]>(editor, "SingleBT_Offset")[0] + 16 * 8, ship = Ui.Field<uint[]>(editor, "SingleShip_Offset")[0];
+            uint weapons = Ui.Field<uint[]>(editor, "SingleWpn_Offset")[0], storage = Ui.Field<uint>(items, "Item_Storage");
+            string file = Package.Write(data => data[lastTrophies] = data[ship] = data[weapons] = data[storage + 1] = 1);
+            byte[] before = File.ReadAllBytes(file);
+            Open(file);
+            BackgroundWorker worker = Ui.Field<BackgroundWorker>(editor, "JorSaveFileBgWorker");
+            ProgressChangedEventHandler cancel = (s, e) => { if ((string)e.UserState == "Battle Trophies") worker.CancelAsync(); };
+            worker.ProgressChanged += cancel;
+            Save();
+            worker.ProgressChanged -= cancel;
+            Assert.Equal(before, File.ReadAllBytes(file));
         }
 
         [Fact]

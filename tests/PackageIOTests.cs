@@ -83,7 +83,10 @@ namespace Tests
             foreach (var hash in hashes)
             {
                 Assert.Equal(hash.expected, hash.array(data, 8, 40));
-                Assert.Equal(hash.expected, hash.stream(new MemoryStream(data), 8, 40));
+                // The caller's stream stays open for the caller's next use.
+                MemoryStream stream = new MemoryStream(data);
+                Assert.Equal(hash.expected, hash.stream(stream, 8, 40));
+                Assert.Equal(hash.expected, hash.stream(stream, 8, 40));
                 Assert.Equal(hash.expected, hash.path(file, 8, 40));
             }
             Assert.Equal(SHA512.Create().ComputeHash(data), PackageIO.Algorithms.SHA5.Compute(data));
@@ -111,6 +114,20 @@ namespace Tests
             byte[] rc2 = PackageIO.Encryption.RC2.Encrypt(data);
             Assert.Equal(Expected(System.Security.Cryptography.RC2.Create(), key16, key8, data), rc2);
             Assert.Equal(data, PackageIO.Encryption.RC2.Decrypt(rc2));
+
+            // A key alone gets a new IV, and no key a new key and IV, which Encrypt then uses.
+            var aesKeyOnly = new PackageIO.Encryption.Aes(key16);
+            Assert.Equal(Expected(System.Security.Cryptography.Aes.Create(), key16, (byte[])aesKeyOnly.InitializationVector, data), PackageIO.Encryption.Aes.Encrypt(data));
+            var aesNew = new PackageIO.Encryption.Aes();
+            Assert.Equal(Expected(System.Security.Cryptography.Aes.Create(), (byte[])aesNew.Key, (byte[])aesNew.InitializationVector, data), PackageIO.Encryption.Aes.Encrypt(data));
+            var desKeyOnly = new PackageIO.Encryption.Des(key8);
+            Assert.Equal(Expected(DES.Create(), key8, (byte[])desKeyOnly.InitializationVector, data), PackageIO.Encryption.Des.Encrypt(data));
+            var desNew = new PackageIO.Encryption.Des();
+            Assert.Equal(Expected(DES.Create(), (byte[])desNew.Key, (byte[])desNew.InitializationVector, data), PackageIO.Encryption.Des.Encrypt(data));
+            var rc2KeyOnly = new PackageIO.Encryption.RC2(key16);
+            Assert.Equal(Expected(System.Security.Cryptography.RC2.Create(), key16, (byte[])rc2KeyOnly.InitializationVector, data), PackageIO.Encryption.RC2.Encrypt(data));
+            var rc2New = new PackageIO.Encryption.RC2();
+            Assert.Equal(Expected(System.Security.Cryptography.RC2.Create(), (byte[])rc2New.Key, (byte[])rc2New.InitializationVector, data), PackageIO.Encryption.RC2.Encrypt(data));
         }
 
         static byte[] Expected(SymmetricAlgorithm algorithm, byte[] key, byte[] iv, byte[] data)
@@ -130,6 +147,11 @@ namespace Tests
             byte[] secret = PackageIO.Encryption.RSA.Encrypt(data, false);
             Assert.NotEqual(data, secret);
             Assert.Equal(data, PackageIO.Encryption.RSA.Decrypt(secret, false));
+            // Without a padding choice, the default PKCS#1 v1.5 padding of the provider.
+            RSACryptoServiceProvider provider = new RSACryptoServiceProvider();
+            provider.ImportParameters(key);
+            Assert.Equal(data, provider.Decrypt(PackageIO.Encryption.RSA.Encrypt(data), false));
+            Assert.Equal(data, PackageIO.Encryption.RSA.Decrypt(provider.Encrypt(data, false)));
 
             new PackageIO.PublicKeyCryptography.RSA(key);
             byte[] signature = PackageIO.PublicKeyCryptography.RSA.SignData(data, "SHA1");
@@ -140,6 +162,17 @@ namespace Tests
             new PackageIO.PublicKeyCryptography.PKCS1(key);
             byte[] pkcs = PackageIO.PublicKeyCryptography.PKCS1.GenerateSignature(hash, "SHA1");
             Assert.Equal(signature, pkcs);
+            Assert.True(PackageIO.PublicKeyCryptography.PKCS1.ValidateSignature(hash, pkcs, "SHA1"));
+
+            // No key given makes a new key.
+            new PackageIO.Encryption.RSA();
+            Assert.NotEqual(key.Modulus, PackageIO.Encryption.RSA.Key.Modulus);
+            Assert.Equal(data, PackageIO.Encryption.RSA.Decrypt(PackageIO.Encryption.RSA.Encrypt(data, false), false));
+            new PackageIO.PublicKeyCryptography.RSA();
+            signature = PackageIO.PublicKeyCryptography.RSA.SignData(data, "SHA1");
+            Assert.True(PackageIO.PublicKeyCryptography.RSA.VerifyData(data, "SHA1", signature));
+            new PackageIO.PublicKeyCryptography.PKCS1();
+            pkcs = PackageIO.PublicKeyCryptography.PKCS1.GenerateSignature(hash, "SHA1");
             Assert.True(PackageIO.PublicKeyCryptography.PKCS1.ValidateSignature(hash, pkcs, "SHA1"));
         }
     }

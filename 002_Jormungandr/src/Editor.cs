@@ -19,6 +19,7 @@ namespace Jormungandr
         {
             // Runs on the worker thread. Cancellation is checked only once, before anything is
             // read. The later read steps receive the worker and the event args directly.
+            Reader reader = null;
             try
             {
                 BackgroundWorker worker = sender as BackgroundWorker;
@@ -29,7 +30,7 @@ namespace Jormungandr
                 else
                 {
                     // Basic
-                    Reader reader = new Reader(Filename, Endian.Big);
+                    reader = new Reader(Filename, Endian.Big);
 
                     // ReportProgress(1) and ReportProgress(2) pass no user state, so the status
                     // text for these two steps is "Loading : ...".
@@ -60,11 +61,14 @@ namespace Jormungandr
             }
             catch (Exception x)
             {
-                // Because the exception is caught here, RunWorkerCompleted sees no Error and takes
-                // the success branch, which sets OpenFileCompleted. The message box is raised from
-                // the worker thread.
+                // The file is released and the exception thrown on after it is shown, so
+                // RunWorkerCompleted takes its Error branch and OpenFileCompleted stays unset. The
+                // message box is raised from the worker thread.
+                if (reader != null)
+                    reader.Close();
                 DevExpress.XtraEditors.XtraMessageBox.Show("Problem with the openfile worker \r\n" + x.ToString(), "Error",
                                                            MessageBoxButtons.OK, MessageBoxIcon.Error);
+                throw;
             }
         }
 
@@ -108,6 +112,7 @@ namespace Jormungandr
         /// </summary>
         private void bw_SaveFile_DoWork(object sender, DoWorkEventArgs e)
         {
+            Writer saver = null;
             try
             {
                 BackgroundWorker worker = sender as BackgroundWorker;
@@ -118,8 +123,8 @@ namespace Jormungandr
                 else
                 {
                     // Sections are written in the same order they are read on open. The writer is
-                    // closed before any add-on's Save runs.
-                    Writer saver = new Writer(Filename, Endian.Big);
+                    // closed before any add-on's Save runs, and a cancelled save runs none.
+                    saver = new Writer(Filename, Endian.Big);
 
                     saveFile.SavePartyData(saver, this, worker, e);
                     saveFile.SaveBattleTrophyData(saver, this, worker, e);
@@ -130,6 +135,8 @@ namespace Jormungandr
                     saveFile.saveCharacterData(saver, this, worker, e);
 
                     saver.Close();
+                    if (e.Cancel)
+                        return;
 
                     foreach (PluginInterface.IPlugin items in plugin.AvailableAddons)
                     {
@@ -141,10 +148,13 @@ namespace Jormungandr
             }
             catch (Exception x)
             {
-                // Caught here as well, so RunWorkerCompleted stamps the time and requests a
-                // re-sign even after a failed write.
+                // Released, shown and thrown on as on open, so RunWorkerCompleted neither stamps
+                // the time nor reports Done after a failed write.
+                if (saver != null)
+                    saver.Close();
                 DevExpress.XtraEditors.XtraMessageBox.Show("Problem with the savefile worker \r\n" + x.ToString(), "Error",
                                                            MessageBoxButtons.OK, MessageBoxIcon.Error);
+                throw;
             }
         }
 

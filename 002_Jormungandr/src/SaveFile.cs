@@ -87,7 +87,7 @@ namespace Jormungandr
 						if (worker.CancellationPending)
 						{
 							e.Cancel = true;
-							break;
+							return;
 						}
 
 						// i counts bits over all lists, 9 × 100 = 900, so the percent reaches 100
@@ -155,7 +155,7 @@ namespace Jormungandr
 					if (worker.CancellationPending)
 					{
 						e.Cancel = true;
-						break;
+						return;
 					}
 
 					// 22 items in all, so i = 22 gives 100 percent and i = 11 gives 50.
@@ -206,7 +206,7 @@ namespace Jormungandr
 					if (worker.CancellationPending)
 					{
 						e.Cancel = true;
-						break;
+						return;
 					}
 
 					worker.ReportProgress(Convert.ToInt32((i * 100) / 147), "Ship Data");

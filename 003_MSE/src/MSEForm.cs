@@ -101,7 +101,7 @@ namespace MSE
         }
 
         /// <summary>
-        /// Sets the status bar bar and, on Windows with major version 6 or later, the taskbar
+        /// Sets the status bar bar and, on Windows 6.1 or later, the taskbar
         /// button's progress as value out of 100. For example, 40 shows 40 of 100. A new taskbar
         /// COM object is created on every call. A negative value makes Convert.ToUInt64 throw
         /// OverflowException.
@@ -109,7 +109,7 @@ namespace MSE
         internal void ChangeProgressBar(int value)
         {
             MSERibbonStatusBarProgressBar.EditValue = value;
-            if ((Environment.OSVersion.Version.Major >= 6))
+            if ((Environment.OSVersion.Version >= new Version(6, 1)))
             {
                 Taskbar tb = (Taskbar)new TaskbarList();
                 tb.SetProgressValue(Handle, Convert.ToUInt64(value), 100);

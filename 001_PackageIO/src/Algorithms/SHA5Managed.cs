@@ -19,7 +19,7 @@ namespace PackageIO.Algorithms
 
         public static byte[] Compute(MemoryStream File, long Offset, int Length)
         {
-            BinaryReader Reader = new BinaryReader(File);
+            BinaryReader Reader = new BinaryReader(File, System.Text.Encoding.UTF8, true);
             Reader.BaseStream.Position = Offset;
             byte[] ToCompute = Reader.ReadBytes(Length);
             Reader.Close();

@@ -13,12 +13,18 @@ namespace PackageIO.Encryption
         {
             d.GenerateKey();
             d.GenerateIV();
+
+            Encryptor = d.CreateEncryptor(d.Key, d.IV);
+            Decryptor = d.CreateDecryptor(d.Key, d.IV);
         }
 
         public Aes(byte[] Key)
         {
             d.Key = Key;
             d.GenerateIV();
+
+            Encryptor = d.CreateEncryptor(d.Key, d.IV);
+            Decryptor = d.CreateDecryptor(d.Key, d.IV);
         }
 
         public Aes(byte[] Key, byte[] IV)

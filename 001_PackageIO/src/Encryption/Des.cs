@@ -13,12 +13,18 @@ namespace PackageIO.Encryption
         {
             e.GenerateKey();
             e.GenerateIV();
+
+            Encryptor = e.CreateEncryptor(e.Key, e.IV);
+            Decryptor = e.CreateDecryptor(e.Key, e.IV);
         }
 
         public Des(byte[] Key)
         {
             e.Key = Key;
             e.GenerateIV();
+
+            Encryptor = e.CreateEncryptor(e.Key, e.IV);
+            Decryptor = e.CreateDecryptor(e.Key, e.IV);
         }
 
         public Des(byte[] Key, byte[] IV)

@@ -13,12 +13,18 @@ namespace PackageIO.Encryption
         {
             f.GenerateKey();
             f.GenerateIV();
+
+            Encryptor = f.CreateEncryptor(f.Key, f.IV);
+            Decryptor = f.CreateDecryptor(f.Key, f.IV);
         }
 
         public RC2(byte[] Key)
         {
             f.Key = Key;
             f.GenerateIV();
+
+            Encryptor = f.CreateEncryptor(f.Key, f.IV);
+            Decryptor = f.CreateDecryptor(f.Key, f.IV);
         }
 
         public RC2(byte[] Key, byte[] IV)

@@ -9,7 +9,7 @@ namespace PackageIO.Encryption
 
         public RSA()
         {
-            g.ImportParameters(new RSAParameters());
+            g.ImportParameters(new RSACryptoServiceProvider().ExportParameters(true));
         }
 
         public RSA(RSAParameters Key)
@@ -41,7 +41,7 @@ namespace PackageIO.Encryption
 
         public static byte[] Encrypt(byte[] Data)
         {
-            return g.EncryptValue(Data);
+            return g.Encrypt(Data, false);
         }
 
         public static byte[] Decrypt(byte[] Data, bool OAEP_Padding)
@@ -51,7 +51,7 @@ namespace PackageIO.Encryption
 
         public static byte[] Decrypt(byte[] Data)
         {
-            return g.DecryptValue(Data);
+            return g.Decrypt(Data, false);
         }
     }
 }

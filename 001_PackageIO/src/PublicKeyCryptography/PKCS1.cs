@@ -11,7 +11,7 @@ namespace PackageIO.PublicKeyCryptography
         
         public PKCS1()
         {
-            RSAProvider.ImportParameters(new RSAParameters());
+            RSAProvider.ImportParameters(new RSACryptoServiceProvider().ExportParameters(true));
         }
 
         public PKCS1(RSAParameters Key)

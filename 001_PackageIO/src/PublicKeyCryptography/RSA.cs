@@ -9,7 +9,7 @@ namespace PackageIO.PublicKeyCryptography
 
         public RSA()
         {
-            h.ImportParameters(new RSAParameters());
+            h.ImportParameters(new RSACryptoServiceProvider().ExportParameters(true));
         }
 
         public RSA(RSAParameters Key)
