@@ -5,58 +5,58 @@ namespace PackageIO.Encryption
 {
     public class Aes
     {
-        private static AesCryptoServiceProvider d = new AesCryptoServiceProvider { Padding = PaddingMode.None };
+        private static AesCryptoServiceProvider AesProvider = new AesCryptoServiceProvider { Padding = PaddingMode.None };
         private static ICryptoTransform Encryptor;
         private static ICryptoTransform Decryptor;
 
         public Aes()
         {
-            d.GenerateKey();
-            d.GenerateIV();
+            AesProvider.GenerateKey();
+            AesProvider.GenerateIV();
 
-            Encryptor = d.CreateEncryptor(d.Key, d.IV);
-            Decryptor = d.CreateDecryptor(d.Key, d.IV);
+            Encryptor = AesProvider.CreateEncryptor(AesProvider.Key, AesProvider.IV);
+            Decryptor = AesProvider.CreateDecryptor(AesProvider.Key, AesProvider.IV);
         }
 
         public Aes(byte[] Key)
         {
-            d.Key = Key;
-            d.GenerateIV();
+            AesProvider.Key = Key;
+            AesProvider.GenerateIV();
 
-            Encryptor = d.CreateEncryptor(d.Key, d.IV);
-            Decryptor = d.CreateDecryptor(d.Key, d.IV);
+            Encryptor = AesProvider.CreateEncryptor(AesProvider.Key, AesProvider.IV);
+            Decryptor = AesProvider.CreateDecryptor(AesProvider.Key, AesProvider.IV);
         }
 
         public Aes(byte[] Key, byte[] IV)
         {
-            d.Key = Key;
-            d.IV = IV;
+            AesProvider.Key = Key;
+            AesProvider.IV = IV;
 
-            Encryptor = d.CreateEncryptor(d.Key, d.IV);
-            Decryptor = d.CreateDecryptor(d.Key, d.IV);
+            Encryptor = AesProvider.CreateEncryptor(AesProvider.Key, AesProvider.IV);
+            Decryptor = AesProvider.CreateDecryptor(AesProvider.Key, AesProvider.IV);
         }
 
         public static bool ValidKeySize(int Size)
         {
-            return d.ValidKeySize(Size);
+            return AesProvider.ValidKeySize(Size);
         }
 
         public object Key
         {
-            get { return d.Key; }
-            set { d.Key = (byte[])value; }
+            get { return AesProvider.Key; }
+            set { AesProvider.Key = (byte[])value; }
         }
 
         public object KeySize
         {
-            get { return d.KeySize; }
-            set { d.KeySize = Conversions.ToInteger(value); }
+            get { return AesProvider.KeySize; }
+            set { AesProvider.KeySize = Conversions.ToInteger(value); }
         }
 
         public object InitializationVector
         {
-            get { return d.IV; }
-            set { d.IV = (byte[])value; }
+            get { return AesProvider.IV; }
+            set { AesProvider.IV = (byte[])value; }
         }
 
         public static byte[] Encrypt(byte[] Data)
@@ -71,7 +71,7 @@ namespace PackageIO.Encryption
 
         public static byte[] Encrypt(byte[] Data, long Offset, int Length)
         {
-            byte[] Transformed = new byte[Length - 1 + 1];
+            byte[] Transformed = new byte[Length];
             Encryptor.TransformBlock(Data, checked((int)Offset), Length, Transformed, 0);
             return Transformed;
         }
@@ -88,7 +88,7 @@ namespace PackageIO.Encryption
 
         public static byte[] Decrypt(byte[] Data, long Offset, int Length)
         {
-            byte[] Transformed = new byte[Length - 1 + 1];
+            byte[] Transformed = new byte[Length];
             Decryptor.TransformBlock(Data, checked((int)Offset), Length, Transformed, 0);
             return Transformed;
         }

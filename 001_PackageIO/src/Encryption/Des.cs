@@ -5,58 +5,58 @@ namespace PackageIO.Encryption
 {
     public class Des
     {
-        private static DESCryptoServiceProvider e = new DESCryptoServiceProvider { Padding = PaddingMode.None };
+        private static DESCryptoServiceProvider DesProvider = new DESCryptoServiceProvider { Padding = PaddingMode.None };
         private static ICryptoTransform Encryptor;
         private static ICryptoTransform Decryptor;
 
         public Des()
         {
-            e.GenerateKey();
-            e.GenerateIV();
+            DesProvider.GenerateKey();
+            DesProvider.GenerateIV();
 
-            Encryptor = e.CreateEncryptor(e.Key, e.IV);
-            Decryptor = e.CreateDecryptor(e.Key, e.IV);
+            Encryptor = DesProvider.CreateEncryptor(DesProvider.Key, DesProvider.IV);
+            Decryptor = DesProvider.CreateDecryptor(DesProvider.Key, DesProvider.IV);
         }
 
         public Des(byte[] Key)
         {
-            e.Key = Key;
-            e.GenerateIV();
+            DesProvider.Key = Key;
+            DesProvider.GenerateIV();
 
-            Encryptor = e.CreateEncryptor(e.Key, e.IV);
-            Decryptor = e.CreateDecryptor(e.Key, e.IV);
+            Encryptor = DesProvider.CreateEncryptor(DesProvider.Key, DesProvider.IV);
+            Decryptor = DesProvider.CreateDecryptor(DesProvider.Key, DesProvider.IV);
         }
 
         public Des(byte[] Key, byte[] IV)
         {
-            e.Key = Key;
-            e.IV = IV;
+            DesProvider.Key = Key;
+            DesProvider.IV = IV;
 
-            Encryptor = e.CreateEncryptor(e.Key, e.IV);
-            Decryptor = e.CreateDecryptor(e.Key, e.IV);
+            Encryptor = DesProvider.CreateEncryptor(DesProvider.Key, DesProvider.IV);
+            Decryptor = DesProvider.CreateDecryptor(DesProvider.Key, DesProvider.IV);
         }
 
         public static bool ValidKeySize(int Size)
         {
-            return e.ValidKeySize(Size);
+            return DesProvider.ValidKeySize(Size);
         }
 
         public object Key
         {
-            get { return e.Key; }
-            set { e.Key = (byte[])value; }
+            get { return DesProvider.Key; }
+            set { DesProvider.Key = (byte[])value; }
         }
 
         public object KeySize
         {
-            get { return e.KeySize; }
-            set { e.KeySize = Conversions.ToInteger(value); }
+            get { return DesProvider.KeySize; }
+            set { DesProvider.KeySize = Conversions.ToInteger(value); }
         }
 
         public object InitializationVector
         {
-            get { return e.IV; }
-            set { e.IV = (byte[])value; }
+            get { return DesProvider.IV; }
+            set { DesProvider.IV = (byte[])value; }
         }
 
         public static byte[] Encrypt(byte[] Data)
@@ -71,7 +71,7 @@ namespace PackageIO.Encryption
 
         public static byte[] Encrypt(byte[] Data, long Offset, int Length)
         {
-            byte[] Transformed = new byte[Length - 1 + 1];
+            byte[] Transformed = new byte[Length];
             Encryptor.TransformBlock(Data, checked((int)Offset), Length, Transformed, 0);
             return Transformed;
         }
@@ -88,7 +88,7 @@ namespace PackageIO.Encryption
 
         public static byte[] Decrypt(byte[] Data, long Offset, int Length)
         {
-            byte[] Transformed = new byte[Length - 1 + 1];
+            byte[] Transformed = new byte[Length];
             Decryptor.TransformBlock(Data, checked((int)Offset), Length, Transformed, 0);
             return Transformed;
         }

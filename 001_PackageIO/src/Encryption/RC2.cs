@@ -5,58 +5,58 @@ namespace PackageIO.Encryption
 {
     public class RC2
     {
-        private static RC2CryptoServiceProvider f = new RC2CryptoServiceProvider { Padding = PaddingMode.None };
+        private static RC2CryptoServiceProvider RC2Provider = new RC2CryptoServiceProvider { Padding = PaddingMode.None };
         private static ICryptoTransform Encryptor;
         private static ICryptoTransform Decryptor;
 
         public RC2()
         {
-            f.GenerateKey();
-            f.GenerateIV();
+            RC2Provider.GenerateKey();
+            RC2Provider.GenerateIV();
 
-            Encryptor = f.CreateEncryptor(f.Key, f.IV);
-            Decryptor = f.CreateDecryptor(f.Key, f.IV);
+            Encryptor = RC2Provider.CreateEncryptor(RC2Provider.Key, RC2Provider.IV);
+            Decryptor = RC2Provider.CreateDecryptor(RC2Provider.Key, RC2Provider.IV);
         }
 
         public RC2(byte[] Key)
         {
-            f.Key = Key;
-            f.GenerateIV();
+            RC2Provider.Key = Key;
+            RC2Provider.GenerateIV();
 
-            Encryptor = f.CreateEncryptor(f.Key, f.IV);
-            Decryptor = f.CreateDecryptor(f.Key, f.IV);
+            Encryptor = RC2Provider.CreateEncryptor(RC2Provider.Key, RC2Provider.IV);
+            Decryptor = RC2Provider.CreateDecryptor(RC2Provider.Key, RC2Provider.IV);
         }
 
         public RC2(byte[] Key, byte[] IV)
         {
-            f.Key = Key;
-            f.IV = IV;
+            RC2Provider.Key = Key;
+            RC2Provider.IV = IV;
 
-            Encryptor = f.CreateEncryptor(f.Key, f.IV);
-            Decryptor = f.CreateDecryptor(f.Key, f.IV);
+            Encryptor = RC2Provider.CreateEncryptor(RC2Provider.Key, RC2Provider.IV);
+            Decryptor = RC2Provider.CreateDecryptor(RC2Provider.Key, RC2Provider.IV);
         }
 
         public static bool ValidKeySize(int Size)
         {
-            return f.ValidKeySize(Size);
+            return RC2Provider.ValidKeySize(Size);
         }
 
         public object Key
         {
-            get { return f.Key; }
-            set { f.Key = (byte[])value; }
+            get { return RC2Provider.Key; }
+            set { RC2Provider.Key = (byte[])value; }
         }
 
         public object KeySize
         {
-            get { return f.KeySize; }
-            set { f.KeySize = Conversions.ToInteger(value); }
+            get { return RC2Provider.KeySize; }
+            set { RC2Provider.KeySize = Conversions.ToInteger(value); }
         }
 
         public object InitializationVector
         {
-            get { return f.IV; }
-            set { f.IV = (byte[])value; }
+            get { return RC2Provider.IV; }
+            set { RC2Provider.IV = (byte[])value; }
         }
 
         public static byte[] Encrypt(byte[] Data)
@@ -71,7 +71,7 @@ namespace PackageIO.Encryption
 
         public static byte[] Encrypt(byte[] Data, long Offset, int Length)
         {
-            byte[] Transformed = new byte[Length - 1 + 1];
+            byte[] Transformed = new byte[Length];
             Encryptor.TransformBlock(Data, checked((int)Offset), Length, Transformed, 0);
             return Transformed;
         }
@@ -88,7 +88,7 @@ namespace PackageIO.Encryption
 
         public static byte[] Decrypt(byte[] Data, long Offset, int Length)
         {
-            byte[] Transformed = new byte[Length - 1 + 1];
+            byte[] Transformed = new byte[Length];
             Decryptor.TransformBlock(Data, checked((int)Offset), Length, Transformed, 0);
             return Transformed;
         }

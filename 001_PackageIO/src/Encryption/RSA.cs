@@ -1,57 +1,56 @@
-using Microsoft.VisualBasic;
 using System.Security.Cryptography;
 
 namespace PackageIO.Encryption
 {
     public class RSA
     {
-        private static RSACryptoServiceProvider g = new RSACryptoServiceProvider();
+        private static RSACryptoServiceProvider RSAProvider = new RSACryptoServiceProvider();
 
         public RSA()
         {
-            g.ImportParameters(new RSACryptoServiceProvider().ExportParameters(true));
+            RSAProvider.ImportParameters(new RSACryptoServiceProvider().ExportParameters(true));
         }
 
         public RSA(RSAParameters Key)
         {
-            g.ImportParameters(Key);
+            RSAProvider.ImportParameters(Key);
         }
 
         public RSA(byte[] CspBlob)
         {
-            g.ImportCspBlob(CspBlob);
+            RSAProvider.ImportCspBlob(CspBlob);
         }
 
         public static RSAParameters Key
         {
-            get { return g.ExportParameters(true); }
-            set { g.ImportParameters(value); }
+            get { return RSAProvider.ExportParameters(true); }
+            set { RSAProvider.ImportParameters(value); }
         }
 
         public static byte[] CspBlob
         {
-            get { return g.ExportCspBlob(true); }
-            set { g.ImportCspBlob(value); }
+            get { return RSAProvider.ExportCspBlob(true); }
+            set { RSAProvider.ImportCspBlob(value); }
         }
 
         public static byte[] Encrypt(byte[] Data, bool OAEP_Padding)
         {
-            return g.Encrypt(Data, OAEP_Padding);
+            return RSAProvider.Encrypt(Data, OAEP_Padding);
         }
 
         public static byte[] Encrypt(byte[] Data)
         {
-            return g.Encrypt(Data, false);
+            return RSAProvider.Encrypt(Data, false);
         }
 
         public static byte[] Decrypt(byte[] Data, bool OAEP_Padding)
         {
-            return g.Decrypt(Data, OAEP_Padding);
+            return RSAProvider.Decrypt(Data, OAEP_Padding);
         }
 
         public static byte[] Decrypt(byte[] Data)
         {
-            return g.Decrypt(Data, false);
+            return RSAProvider.Decrypt(Data, false);
         }
     }
 }

@@ -1,4 +1,3 @@
-using Microsoft.VisualBasic;
 using System.Security.Cryptography;
 
 namespace PackageIO.PublicKeyCryptography

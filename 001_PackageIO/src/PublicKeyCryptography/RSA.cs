@@ -1,42 +1,41 @@
-using Microsoft.VisualBasic;
 using System.Security.Cryptography;
 
 namespace PackageIO.PublicKeyCryptography
 {
     public class RSA
     {
-        private static RSACryptoServiceProvider h = new RSACryptoServiceProvider();
+        private static RSACryptoServiceProvider RSAProvider = new RSACryptoServiceProvider();
 
         public RSA()
         {
-            h.ImportParameters(new RSACryptoServiceProvider().ExportParameters(true));
+            RSAProvider.ImportParameters(new RSACryptoServiceProvider().ExportParameters(true));
         }
 
         public RSA(RSAParameters Key)
         {
-            h.ImportParameters(Key);
+            RSAProvider.ImportParameters(Key);
         }
 
         public RSA(byte[] CspBlob)
         {
-            h.ImportCspBlob(CspBlob);
+            RSAProvider.ImportCspBlob(CspBlob);
         }
 
         public static RSAParameters Key
         {
-            get { return h.ExportParameters(true); }
-            set { h.ImportParameters(value); }
+            get { return RSAProvider.ExportParameters(true); }
+            set { RSAProvider.ImportParameters(value); }
         }
         
         public static byte[] CspBlob
         {
-            get { return h.ExportCspBlob(true); }
-            set { h.ImportCspBlob(value); }
+            get { return RSAProvider.ExportCspBlob(true); }
+            set { RSAProvider.ImportCspBlob(value); }
         }
 
         public static bool VerifyData(byte[] Data, string HashAlgorithm, byte[] Signature)
         {
-            return h.VerifyData(Data, HashAlgorithm, Signature);
+            return RSAProvider.VerifyData(Data, HashAlgorithm, Signature);
         }
 
         public static byte[] SignData(byte[] Data, string HashAlgorithm)
@@ -50,17 +49,17 @@ namespace PackageIO.PublicKeyCryptography
         }
         public static byte[] SignData(byte[] Data, string HashAlgorithm, long Offset, int Length)
         {
-            return h.SignData(Data, checked((int)Offset), Length, HashAlgorithm);
+            return RSAProvider.SignData(Data, checked((int)Offset), Length, HashAlgorithm);
         }
 
         public static bool VerifyHash(byte[] Hash, string HashAlgorithm, byte[] Signature)
         {
-            return h.VerifyHash(Hash, HashAlgorithm, Signature);
+            return RSAProvider.VerifyHash(Hash, HashAlgorithm, Signature);
         }
 
         public static byte[] SignHash(byte[] Hash, string HashAlgorithm)
         {
-            return h.SignHash(Hash, HashAlgorithm);
+            return RSAProvider.SignHash(Hash, HashAlgorithm);
         }
     }
 }
