@@ -1,8 +1,6 @@
 using System;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
-using DevExpress.XtraTab;
-using System.Windows.Forms;
 using System.ComponentModel;
 using PluginInterface.Types;
 using System.Drawing;

@@ -1,7 +1,3 @@
-using System;
-using System.Collections.Generic;
-
-
 namespace PluginInterface.Types {
     public class AvailableAddons : System.Collections.CollectionBase {
         /// <summary>
