@@ -239,7 +239,7 @@ namespace Tests
         public void PluginsButtonShowsEveryPluginFound()
         {
             Ui.Run(() => Ui.Field<BarButtonItem>(form, "MSERibbonStartFilesPluginBtn").PerformClick());
-            Form plugins = Ui.Field<Form>(form, "plugin");
+            Form plugins = Ui.Field<Form>(form, "pluginWindow");
             DataGridView rows = Ui.Field<DataGridView>(plugins, "pluginGridControl");
             Ui.Run(() =>
             {

@@ -10,16 +10,12 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Security.Cryptography;
-using System.IO;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Internal;
 using PluginInterface;
 using MSE.Types;
-using DevExpress.Utils;
 using DevExpress.XtraBars.Ribbon;
-using System.IO.Compression;
 
 namespace MSE
 {
@@ -29,13 +25,13 @@ namespace MSE
         /// A single plugin window is created once and reused for the life of the form, so its data
         /// source keeps the rows added in PopulatePluginWindow.
         /// </summary>
-        private frmPlugins plugin = new frmPlugins();
+        private frmPlugins pluginWindow = new frmPlugins();
         /// <summary>
         /// Static flag set to true when the plugin window is shown. Until something calls
         /// frmPlugin_change(false), later clicks only focus the window instead of calling Show
         /// again.
         /// </summary>
-        private static bool frmplugin;
+        private static bool pluginWindowShown;
 
         /// <summary>
         /// The order matters. Controls must exist before anything touches them. FindPlugins must
@@ -47,7 +43,7 @@ namespace MSE
             InitializeComponent();
             // Makes the plugin window an MDI child, so it opens inside this form, where the tabbed
             // MDI manager is attached.
-            plugin.MdiParent = this;
+            pluginWindow.MdiParent = this;
             // Find all the installed (and compatible) plugins
             MSE.Global.Plugins.FindPlugins((Application.StartupPath + "\\Plugins"), this);
 
@@ -65,8 +61,7 @@ namespace MSE
             foreach (MSE.Types.AvailablePlugin availablePlugin in MSE.Global.Plugins.AvailablePlugins)
             {
                 // call initializer in plugin                
-                string filename;
-                filename = System.IO.Path.GetFileName(availablePlugin.AssemblyPath);
+                string filename = System.IO.Path.GetFileName(availablePlugin.AssemblyPath);
 
                 // only the editor plugins gets initialized on startup
                 if (availablePlugin.Instance.Type == PluginInterface.PluginType.Editor)
@@ -76,32 +71,32 @@ namespace MSE
                     availablePlugin.Instance.Initialize();
                 }
 
-                plugin.pluginDataSource.Add(new PluginData { Name = availablePlugin.Instance.Name, Version = availablePlugin.Instance.Version.ToString(), Filename = filename, Type = availablePlugin.Instance.Type.ToString(), Info = Convert.ToString(i), ID = i, Path = availablePlugin.AssemblyPath });
+                pluginWindow.pluginDataSource.Add(new PluginData { Name = availablePlugin.Instance.Name, Version = availablePlugin.Instance.Version.ToString(), Filename = filename, Type = availablePlugin.Instance.Type.ToString(), Info = Convert.ToString(i), ID = i, Path = availablePlugin.AssemblyPath });
                 i++;
             }
         }
 
         private void ShowPluginWindow()
         {
-            if (frmplugin == false)
+            if (pluginWindowShown == false)
             {
-                plugin.Show();
+                pluginWindow.Show();
                 frmPlugin_change(true);
             }
             else
             {
-                plugin.Focus();
+                pluginWindow.Focus();
             }
 
         }
 
-        public static void frmPlugin_change(bool closed)
+        public static void frmPlugin_change(bool shown)
         {
-            frmplugin = closed;
+            pluginWindowShown = shown;
         }
 
         /// <summary>
-        /// Sets the status bar bar and, on Windows 6.1 or later, the taskbar
+        /// Sets the status bar and, on Windows 6.1 or later, the taskbar
         /// button's progress as value out of 100. For example, 40 shows 40 of 100. A new taskbar
         /// COM object is created on every call. A negative value makes Convert.ToUInt64 throw
         /// OverflowException.
@@ -109,13 +104,13 @@ namespace MSE
         internal void ChangeProgressBar(int value)
         {
             MSERibbonStatusBarProgressBar.EditValue = value;
-            if ((Environment.OSVersion.Version >= new Version(6, 1)))
+            if (Environment.OSVersion.Version >= new Version(6, 1))
             {
                 Taskbar tb = (Taskbar)new TaskbarList();
                 tb.SetProgressValue(Handle, Convert.ToUInt64(value), 100);
                 // Zero switches the taskbar indicator off entirely rather than showing an empty
                 // bar.
-                if ((value == 0))
+                if (value == 0)
                 {
                     tb.SetProgressState(Handle, TBPFLAG.TBPF_NOPROGRESS);
                 }
@@ -157,7 +152,7 @@ namespace MSE
         /// </summary>
         private void checkMDI()
         {
-            if ((MdiChildren == null || MdiChildren.Length == 0))
+            if (MdiChildren == null || MdiChildren.Length == 0)
             {
                 disableForm();
             }
@@ -187,7 +182,7 @@ namespace MSE
             for (int i = 1; i <= 100; i++)
             {
                 // Check for cancellation.
-                if (worker.CancellationPending  == true)
+                if (worker.CancellationPending == true)
                 {
                     e.Cancel = true;
                     return;
@@ -239,8 +234,7 @@ namespace MSE
             // no plugin accepts it.
             FileName = files[0];
 
-            string pluginname;
-            pluginname = OpenFile.VerifyFile(FileName);
+            string pluginname = OpenFile.VerifyFile(FileName);
             // An empty name from VerifyFile means no plugin claimed the file.
             if(pluginname != "")
             {
@@ -249,7 +243,7 @@ namespace MSE
                 {
                     // If Find yields null, the next member access throws. The catch below then
                     // shows the full exception text.
-                    AvailablePlugin selectedItem = Global.Plugins.AvailablePlugins.Find(Convert.ToString(pluginname));
+                    AvailablePlugin selectedItem = Global.Plugins.AvailablePlugins.Find(pluginname);
                     selectedItem.Instance.File = FileName;
                     selectedItem.Instance.Open();
                     // Reset after Open so the plugin starts with no completed save for the new
@@ -318,14 +312,13 @@ namespace MSE
                 try
                 {
                     FileName = MSEopenFileDialog.FileName;
-                    string pluginname;
-                    pluginname = OpenFile.VerifyFile(FileName);
+                    string pluginname = OpenFile.VerifyFile(FileName);
 
                     if(pluginname != "")
                     {                       
                         try
                         {
-                            AvailablePlugin selectedItem = Global.Plugins.AvailablePlugins.Find(Convert.ToString(pluginname));
+                            AvailablePlugin selectedItem = Global.Plugins.AvailablePlugins.Find(pluginname);
                             selectedItem.Instance.File = FileName;
                             selectedItem.Instance.Open();
                             selectedItem.Instance.SaveFileCompleted = false;
