@@ -37,10 +37,10 @@ namespace Jormungandr
         /// </summary>
         internal uint Item_Added;
         /// <summary>
-        /// Table entries processed, checked or not, feeding progress as p*100/754; for example p =
-        /// 377 reports 50.
+        /// Table entries processed, checked or not, feeding progress as Entries_Processed*100/754;
+        /// for example 377 reports 50.
         /// </summary>
-        internal int p;
+        internal int Entries_Processed;
         /// <summary>
         /// Equip slot bases sit two bytes apart, one per equipment kind; slot s of a kind lies at
         /// base + 804*(s-1).
@@ -124,7 +124,7 @@ namespace Jormungandr
                         // Numbered before any write, so the first copy is 1 and lands in storage
                         // slot 0.
                         Item_Order_No++;
-                        worker.ReportProgress((p * 100) / 754, "Saving: Items");
+                        worker.ReportProgress((Entries_Processed * 100) / 754, "Saving: Items");
                         System.Threading.Thread.Sleep(2);
                         if (spec == 3)		//if the 3rd column value is 3. ie normal items
                             amount_Spec = 0x02;		//then all items to the inventory
@@ -138,7 +138,7 @@ namespace Jormungandr
                     Item_Added++;
                 }
                 // Counts every entry, checked or not, for progress.
-                p++;
+                Entries_Processed++;
             }
         }
 
@@ -181,7 +181,7 @@ namespace Jormungandr
 
                         Item_Order_No++;
                         Item_Property_ID_No += 0x04;
-                        worker.ReportProgress((p * 100) / 754, "Saving: Items");
+                        worker.ReportProgress((Entries_Processed * 100) / 754, "Saving: Items");
                         System.Threading.Thread.Sleep(2);
                         // The template is written with the writer's endianness swapped and
                         // switched back right after, so later writes are big-endian again.
@@ -224,7 +224,7 @@ namespace Jormungandr
                     }
                     Item_Added++;
                 }
-                p++;
+                Entries_Processed++;
             }
         }
 
