@@ -8,7 +8,7 @@ namespace Jormungandr
 {
   public class CharacterFieldSkills : XtraUserControl
   {
-    private IContainer components = (IContainer) null;
+    private IContainer components = null;
     /// <summary>
     /// Each label pairs with the SpinEdit of the same skill; LSmith1 labels Smithery.
     /// </summary>
@@ -191,197 +191,195 @@ namespace Jormungandr
       this.LPickpocketing1.Location = new System.Drawing.Point(442, 161);
       this.LPickpocketing1.Name = "LPickpocketing1";
       this.LPickpocketing1.Size = new System.Drawing.Size(71, 13);
-      this.LPickpocketing1.TabIndex = 212 /*0xD4*/;
+      this.LPickpocketing1.TabIndex = 212;
       this.LPickpocketing1.Text = "Pickpocketing";
       this.LBunnyCall1.AutoSize = true;
       this.LBunnyCall1.Location = new System.Drawing.Point(154, 187);
       this.LBunnyCall1.Name = "LBunnyCall1";
       this.LBunnyCall1.Size = new System.Drawing.Size(57, 13);
-      this.LBunnyCall1.TabIndex = 207 /*0xCF*/;
+      this.LBunnyCall1.TabIndex = 207;
       this.LBunnyCall1.Text = "Bunny Call";
       this.LSprinting1.AutoSize = true;
       this.LSprinting1.Location = new System.Drawing.Point(442, 135);
       this.LSprinting1.Name = "LSprinting1";
       this.LSprinting1.Size = new System.Drawing.Size(49, 13);
-      this.LSprinting1.TabIndex = 208 /*0xD0*/;
+      this.LSprinting1.TabIndex = 208;
       this.LSprinting1.Text = "Sprinting";
       this.LAugury1.AutoSize = true;
       this.LAugury1.Location = new System.Drawing.Point(154, 161);
       this.LAugury1.Name = "LAugury1";
       this.LAugury1.Size = new System.Drawing.Size(42, 13);
-      this.LAugury1.TabIndex = 209 /*0xD1*/;
+      this.LAugury1.TabIndex = 209;
       this.LAugury1.Text = "Augury";
       this.LParapsychology1.AutoSize = true;
       this.LParapsychology1.Location = new System.Drawing.Point(442, 57);
       this.LParapsychology1.Name = "LParapsychology1";
       this.LParapsychology1.Size = new System.Drawing.Size(83, 13);
-      this.LParapsychology1.TabIndex = 188 /*0xBC*/;
+      this.LParapsychology1.TabIndex = 188;
       this.LParapsychology1.Text = "Parapsychology";
       this.LCharge1.AutoSize = true;
       this.LCharge1.Location = new System.Drawing.Point(299, 187);
       this.LCharge1.Name = "LCharge1";
       this.LCharge1.Size = new System.Drawing.Size(42, 13);
-      this.LCharge1.TabIndex = 187 /*0xBB*/;
+      this.LCharge1.TabIndex = 187;
       this.LCharge1.Text = "Charge";
       this.LHarvesting1.AutoSize = true;
       this.LHarvesting1.Location = new System.Drawing.Point(154, 135);
       this.LHarvesting1.Name = "LHarvesting1";
       this.LHarvesting1.Size = new System.Drawing.Size(59, 13);
-      this.LHarvesting1.TabIndex = 190 /*0xBE*/;
+      this.LHarvesting1.TabIndex = 190;
       this.LHarvesting1.Text = "Harvesting";
       this.LStealth1.AutoSize = true;
       this.LStealth1.Location = new System.Drawing.Point(299, 161);
       this.LStealth1.Name = "LStealth1";
       this.LStealth1.Size = new System.Drawing.Size(41, 13);
-      this.LStealth1.TabIndex = 189 /*0xBD*/;
+      this.LStealth1.TabIndex = 189;
       this.LStealth1.Text = "Stealth";
       this.LBotany1.AutoSize = true;
       this.LBotany1.Location = new System.Drawing.Point(154, 57);
       this.LBotany1.Name = "LBotany1";
       this.LBotany1.Size = new System.Drawing.Size(41, 13);
-      this.LBotany1.TabIndex = 186 /*0xBA*/;
+      this.LBotany1.TabIndex = 186;
       this.LBotany1.Text = "Botany";
       this.LOcarina1.AutoSize = true;
       this.LOcarina1.Location = new System.Drawing.Point(3, 187);
       this.LOcarina1.Name = "LOcarina1";
       this.LOcarina1.Size = new System.Drawing.Size(44, 13);
-      this.LOcarina1.TabIndex = 183 /*0xB7*/;
+      this.LOcarina1.TabIndex = 183;
       this.LOcarina1.Text = "Ocarina";
       this.LMining1.AutoSize = true;
       this.LMining1.Location = new System.Drawing.Point(299, 135);
       this.LMining1.Name = "LMining1";
       this.LMining1.Size = new System.Drawing.Size(37, 13);
-      this.LMining1.TabIndex = 182 /*0xB6*/;
+      this.LMining1.TabIndex = 182;
       this.LMining1.Text = "Mining";
       this.LDuplication1.AutoSize = true;
       this.LDuplication1.Location = new System.Drawing.Point(3, 161);
       this.LDuplication1.Name = "LDuplication1";
       this.LDuplication1.Size = new System.Drawing.Size(59, 13);
-      this.LDuplication1.TabIndex = 185 /*0xB9*/;
+      this.LDuplication1.TabIndex = 185;
       this.LDuplication1.Text = "Duplication";
       this.LEntomology1.AutoSize = true;
       this.LEntomology1.Location = new System.Drawing.Point(299, 57);
       this.LEntomology1.Name = "LEntomology1";
       this.LEntomology1.Size = new System.Drawing.Size(63, 13);
-      this.LEntomology1.TabIndex = 184 /*0xB8*/;
+      this.LEntomology1.TabIndex = 184;
       this.LEntomology1.Text = "Entomology";
       this.LChainCombos1.AutoSize = true;
       this.LChainCombos1.Location = new System.Drawing.Point(3, 135);
       this.LChainCombos1.Name = "LChainCombos1";
       this.LChainCombos1.Size = new System.Drawing.Size(75, 13);
-      this.LChainCombos1.TabIndex = 191 /*0xBF*/;
+      this.LChainCombos1.TabIndex = 191;
       this.LChainCombos1.Text = "Chain Combos";
       this.LAnthropology1.AutoSize = true;
       this.LAnthropology1.Location = new System.Drawing.Point(3, 57);
       this.LAnthropology1.Name = "LAnthropology1";
       this.LAnthropology1.Size = new System.Drawing.Size(72, 13);
-      this.LAnthropology1.TabIndex = 198 /*0xC6*/;
+      this.LAnthropology1.TabIndex = 198;
       this.LAnthropology1.Text = "Anthropology";
       this.LTrapEvasion1.AutoSize = true;
       this.LTrapEvasion1.Location = new System.Drawing.Point(442, 109);
       this.LTrapEvasion1.Name = "LTrapEvasion1";
       this.LTrapEvasion1.Size = new System.Drawing.Size(69, 13);
-      this.LTrapEvasion1.TabIndex = 197 /*0xC5*/;
+      this.LTrapEvasion1.TabIndex = 197;
       this.LTrapEvasion1.Text = "Trap Evasion";
       this.LSynthesis1.AutoSize = true;
       this.LSynthesis1.Location = new System.Drawing.Point(442, 31);
       this.LSynthesis1.Name = "LSynthesis1";
       this.LSynthesis1.Size = new System.Drawing.Size(53, 13);
-      this.LSynthesis1.TabIndex = 200 /*0xC8*/;
+      this.LSynthesis1.TabIndex = 200;
       this.LSynthesis1.Text = "Synthesis";
       this.LAppetite1.AutoSize = true;
       this.LAppetite1.Location = new System.Drawing.Point(154, 109);
       this.LAppetite1.Name = "LAppetite1";
       this.LAppetite1.Size = new System.Drawing.Size(48, 13);
-      this.LAppetite1.TabIndex = 199 /*0xC7*/;
+      this.LAppetite1.TabIndex = 199;
       this.LAppetite1.Text = "Appetite";
       this.LCrafting1.AutoSize = true;
       this.LCrafting1.Location = new System.Drawing.Point(154, 31);
       this.LCrafting1.Name = "LCrafting1";
       this.LCrafting1.Size = new System.Drawing.Size(46, 13);
-      this.LCrafting1.TabIndex = 196 /*0xC4*/;
+      this.LCrafting1.TabIndex = 196;
       this.LCrafting1.Text = "Crafting";
       this.LHaggling1.AutoSize = true;
       this.LHaggling1.Location = new System.Drawing.Point(299, 109);
       this.LHaggling1.Name = "LHaggling1";
       this.LHaggling1.Size = new System.Drawing.Size(48, 13);
-      this.LHaggling1.TabIndex = 193 /*0xC1*/;
+      this.LHaggling1.TabIndex = 193;
       this.LHaggling1.Text = "Haggling";
       this.LCompounding1.AutoSize = true;
       this.LCompounding1.Location = new System.Drawing.Point(299, 31);
       this.LCompounding1.Name = "LCompounding1";
       this.LCompounding1.Size = new System.Drawing.Size(72, 13);
-      this.LCompounding1.TabIndex = 192 /*0xC0*/;
+      this.LCompounding1.TabIndex = 192;
       this.LCompounding1.Text = "Compounding";
       this.LTreasureSense1.AutoSize = true;
       this.LTreasureSense1.Location = new System.Drawing.Point(3, 109);
       this.LTreasureSense1.Name = "LTreasureSense1";
       this.LTreasureSense1.Size = new System.Drawing.Size(82, 13);
-      this.LTreasureSense1.TabIndex = 195 /*0xC3*/;
+      this.LTreasureSense1.TabIndex = 195;
       this.LTreasureSense1.Text = "Treasure Sense";
       this.LEngeniering1.AutoSize = true;
       this.LEngeniering1.Location = new System.Drawing.Point(3, 31);
       this.LEngeniering1.Name = "LEngeniering1";
       this.LEngeniering1.Size = new System.Drawing.Size(63, 13);
-      this.LEngeniering1.TabIndex = 194 /*0xC2*/;
+      this.LEngeniering1.TabIndex = 194;
       this.LEngeniering1.Text = "Engeniering";
       this.LZoology1.AutoSize = true;
       this.LZoology1.Location = new System.Drawing.Point(442, 83);
       this.LZoology1.Name = "LZoology1";
       this.LZoology1.Size = new System.Drawing.Size(45, 13);
-      this.LZoology1.TabIndex = 201 /*0xC9*/;
+      this.LZoology1.TabIndex = 201;
       this.LZoology1.Text = "Zoology";
       this.LArtistry1.AutoSize = true;
       this.LArtistry1.Location = new System.Drawing.Point(442, 5);
       this.LArtistry1.Name = "LArtistry1";
       this.LArtistry1.Size = new System.Drawing.Size(43, 13);
-      this.LArtistry1.TabIndex = 206 /*0xCE*/;
+      this.LArtistry1.TabIndex = 206;
       this.LArtistry1.Text = "Artistry";
       this.LOrnithology1.AutoSize = true;
       this.LOrnithology1.Location = new System.Drawing.Point(154, 83);
       this.LOrnithology1.Name = "LOrnithology1";
       this.LOrnithology1.Size = new System.Drawing.Size(63, 13);
-      this.LOrnithology1.TabIndex = 204 /*0xCC*/;
+      this.LOrnithology1.TabIndex = 204;
       this.LOrnithology1.Text = "Ornithology";
       this.LCooking1.AutoSize = true;
       this.LCooking1.Location = new System.Drawing.Point(154, 5);
       this.LCooking1.Name = "LCooking1";
       this.LCooking1.Size = new System.Drawing.Size(45, 13);
-      this.LCooking1.TabIndex = 205 /*0xCD*/;
+      this.LCooking1.TabIndex = 205;
       this.LCooking1.Text = "Cooking";
       this.LDemonology1.AutoSize = true;
       this.LDemonology1.Location = new System.Drawing.Point(299, 83);
       this.LDemonology1.Name = "LDemonology1";
       this.LDemonology1.Size = new System.Drawing.Size(66, 13);
-      this.LDemonology1.TabIndex = 202 /*0xCA*/;
+      this.LDemonology1.TabIndex = 202;
       this.LDemonology1.Text = "Demonology";
       this.LAlchemy1.AutoSize = true;
       this.LAlchemy1.Location = new System.Drawing.Point(299, 5);
       this.LAlchemy1.Name = "LAlchemy1";
       this.LAlchemy1.Size = new System.Drawing.Size(47, 13);
-      this.LAlchemy1.TabIndex = 203 /*0xCB*/;
+      this.LAlchemy1.TabIndex = 203;
       this.LAlchemy1.Text = "Alchemy";
       this.LRobotics1.AutoSize = true;
       this.LRobotics1.Location = new System.Drawing.Point(3, 83);
       this.LRobotics1.Name = "LRobotics1";
       this.LRobotics1.Size = new System.Drawing.Size(48, 13);
-      this.LRobotics1.TabIndex = 211 /*0xD3*/;
+      this.LRobotics1.TabIndex = 211;
       this.LRobotics1.Text = "Robotics";
       this.LSmith1.AutoSize = true;
       this.LSmith1.Location = new System.Drawing.Point(3, 5);
       this.LSmith1.Name = "LSmith1";
       this.LSmith1.Size = new System.Drawing.Size(49, 13);
-      this.LSmith1.TabIndex = 210 /*0xD2*/;
+      this.LSmith1.TabIndex = 210;
       this.LSmith1.Text = "Smithery";
-      SpinEdit smithery = this.Smithery;
-      Decimal num = new Decimal(new int[4]
+      this.Smithery.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      smithery.EditValue = (object) num;
       this.Smithery.Location = new System.Drawing.Point(91, 2);
       this.Smithery.Name = "Smithery";
       this.Smithery.Properties.Buttons.AddRange(new EditorButton[1]
@@ -400,15 +398,13 @@ namespace Jormungandr
       });
       this.Smithery.Size = new System.Drawing.Size(38, 20);
       this.Smithery.TabIndex = 1;
-      SpinEdit cooking = this.Cooking;
-      num = new Decimal(new int[4]
+      this.Cooking.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      cooking.EditValue = (object) num;
       this.Cooking.Location = new System.Drawing.Point(258, 2);
       this.Cooking.Name = "Cooking";
       this.Cooking.Properties.Buttons.AddRange(new EditorButton[1]
@@ -427,15 +423,13 @@ namespace Jormungandr
       });
       this.Cooking.Size = new System.Drawing.Size(38, 20);
       this.Cooking.TabIndex = 2;
-      SpinEdit alchemy = this.Alchemy;
-      num = new Decimal(new int[4]
+      this.Alchemy.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      alchemy.EditValue = (object) num;
       this.Alchemy.Location = new System.Drawing.Point(370, 2);
       this.Alchemy.Name = "Alchemy";
       this.Alchemy.Properties.Buttons.AddRange(new EditorButton[1]
@@ -454,15 +448,13 @@ namespace Jormungandr
       });
       this.Alchemy.Size = new System.Drawing.Size(38, 20);
       this.Alchemy.TabIndex = 3;
-      SpinEdit artistry = this.Artistry;
-      num = new Decimal(new int[4]
+      this.Artistry.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      artistry.EditValue = (object) num;
       this.Artistry.Location = new System.Drawing.Point(530, 2);
       this.Artistry.Name = "Artistry";
       this.Artistry.Properties.Buttons.AddRange(new EditorButton[1]
@@ -481,15 +473,13 @@ namespace Jormungandr
       });
       this.Artistry.Size = new System.Drawing.Size(38, 20);
       this.Artistry.TabIndex = 4;
-      SpinEdit engeniering = this.Engeniering;
-      num = new Decimal(new int[4]
+      this.Engeniering.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      engeniering.EditValue = (object) num;
       this.Engeniering.Location = new System.Drawing.Point(91, 28);
       this.Engeniering.Name = "Engeniering";
       this.Engeniering.Properties.Buttons.AddRange(new EditorButton[1]
@@ -508,15 +498,13 @@ namespace Jormungandr
       });
       this.Engeniering.Size = new System.Drawing.Size(38, 20);
       this.Engeniering.TabIndex = 5;
-      SpinEdit crafting = this.Crafting;
-      num = new Decimal(new int[4]
+      this.Crafting.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      crafting.EditValue = (object) num;
       this.Crafting.Location = new System.Drawing.Point(258, 28);
       this.Crafting.Name = "Crafting";
       this.Crafting.Properties.Buttons.AddRange(new EditorButton[1]
@@ -535,15 +523,13 @@ namespace Jormungandr
       });
       this.Crafting.Size = new System.Drawing.Size(38, 20);
       this.Crafting.TabIndex = 6;
-      SpinEdit compounding = this.Compounding;
-      num = new Decimal(new int[4]
+      this.Compounding.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      compounding.EditValue = (object) num;
       this.Compounding.Location = new System.Drawing.Point(370, 28);
       this.Compounding.Name = "Compounding";
       this.Compounding.Properties.Buttons.AddRange(new EditorButton[1]
@@ -562,15 +548,13 @@ namespace Jormungandr
       });
       this.Compounding.Size = new System.Drawing.Size(38, 20);
       this.Compounding.TabIndex = 7;
-      SpinEdit synthesis = this.Synthesis;
-      num = new Decimal(new int[4]
+      this.Synthesis.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      synthesis.EditValue = (object) num;
       this.Synthesis.Location = new System.Drawing.Point(530, 28);
       this.Synthesis.Name = "Synthesis";
       this.Synthesis.Properties.Buttons.AddRange(new EditorButton[1]
@@ -589,15 +573,13 @@ namespace Jormungandr
       });
       this.Synthesis.Size = new System.Drawing.Size(38, 20);
       this.Synthesis.TabIndex = 8;
-      SpinEdit anthropology = this.Anthropology;
-      num = new Decimal(new int[4]
+      this.Anthropology.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      anthropology.EditValue = (object) num;
       this.Anthropology.Location = new System.Drawing.Point(91, 54);
       this.Anthropology.Name = "Anthropology";
       this.Anthropology.Properties.Buttons.AddRange(new EditorButton[1]
@@ -616,15 +598,13 @@ namespace Jormungandr
       });
       this.Anthropology.Size = new System.Drawing.Size(38, 20);
       this.Anthropology.TabIndex = 9;
-      SpinEdit botany = this.Botany;
-      num = new Decimal(new int[4]
+      this.Botany.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      botany.EditValue = (object) num;
       this.Botany.Location = new System.Drawing.Point(258, 54);
       this.Botany.Name = "Botany";
       this.Botany.Properties.Buttons.AddRange(new EditorButton[1]
@@ -643,15 +623,13 @@ namespace Jormungandr
       });
       this.Botany.Size = new System.Drawing.Size(38, 20);
       this.Botany.TabIndex = 10;
-      SpinEdit entomology = this.Entomology;
-      num = new Decimal(new int[4]
+      this.Entomology.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      entomology.EditValue = (object) num;
       this.Entomology.Location = new System.Drawing.Point(370, 54);
       this.Entomology.Name = "Entomology";
       this.Entomology.Properties.Buttons.AddRange(new EditorButton[1]
@@ -670,15 +648,13 @@ namespace Jormungandr
       });
       this.Entomology.Size = new System.Drawing.Size(38, 20);
       this.Entomology.TabIndex = 11;
-      SpinEdit parapsychology = this.Parapsychology;
-      num = new Decimal(new int[4]
+      this.Parapsychology.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      parapsychology.EditValue = (object) num;
       this.Parapsychology.Location = new System.Drawing.Point(530, 54);
       this.Parapsychology.Name = "Parapsychology";
       this.Parapsychology.Properties.Buttons.AddRange(new EditorButton[1]
@@ -697,15 +673,13 @@ namespace Jormungandr
       });
       this.Parapsychology.Size = new System.Drawing.Size(38, 20);
       this.Parapsychology.TabIndex = 12;
-      SpinEdit robotics = this.Robotics;
-      num = new Decimal(new int[4]
+      this.Robotics.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      robotics.EditValue = (object) num;
       this.Robotics.Location = new System.Drawing.Point(91, 80);
       this.Robotics.Name = "Robotics";
       this.Robotics.Properties.Buttons.AddRange(new EditorButton[1]
@@ -724,15 +698,13 @@ namespace Jormungandr
       });
       this.Robotics.Size = new System.Drawing.Size(38, 20);
       this.Robotics.TabIndex = 13;
-      SpinEdit ornithology = this.Ornithology;
-      num = new Decimal(new int[4]
+      this.Ornithology.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      ornithology.EditValue = (object) num;
       this.Ornithology.Location = new System.Drawing.Point(258, 80);
       this.Ornithology.Name = "Ornithology";
       this.Ornithology.Properties.Buttons.AddRange(new EditorButton[1]
@@ -751,15 +723,13 @@ namespace Jormungandr
       });
       this.Ornithology.Size = new System.Drawing.Size(38, 20);
       this.Ornithology.TabIndex = 14;
-      SpinEdit demonology = this.Demonology;
-      num = new Decimal(new int[4]
+      this.Demonology.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      demonology.EditValue = (object) num;
       this.Demonology.Location = new System.Drawing.Point(370, 80);
       this.Demonology.Name = "Demonology";
       this.Demonology.Properties.Buttons.AddRange(new EditorButton[1]
@@ -778,15 +748,13 @@ namespace Jormungandr
       });
       this.Demonology.Size = new System.Drawing.Size(38, 20);
       this.Demonology.TabIndex = 15;
-      SpinEdit zoology = this.Zoology;
-      num = new Decimal(new int[4]
+      this.Zoology.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      zoology.EditValue = (object) num;
       this.Zoology.Location = new System.Drawing.Point(530, 80);
       this.Zoology.Name = "Zoology";
       this.Zoology.Properties.Buttons.AddRange(new EditorButton[1]
@@ -804,16 +772,14 @@ namespace Jormungandr
         0
       });
       this.Zoology.Size = new System.Drawing.Size(38, 20);
-      this.Zoology.TabIndex = 16 /*0x10*/;
-      SpinEdit treasureSense = this.TreasureSense;
-      num = new Decimal(new int[4]
+      this.Zoology.TabIndex = 16;
+      this.TreasureSense.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      treasureSense.EditValue = (object) num;
       this.TreasureSense.Location = new System.Drawing.Point(91, 106);
       this.TreasureSense.Name = "TreasureSense";
       this.TreasureSense.Properties.Buttons.AddRange(new EditorButton[1]
@@ -832,15 +798,13 @@ namespace Jormungandr
       });
       this.TreasureSense.Size = new System.Drawing.Size(38, 20);
       this.TreasureSense.TabIndex = 17;
-      SpinEdit chainCombos = this.ChainCombos;
-      num = new Decimal(new int[4]
+      this.ChainCombos.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      chainCombos.EditValue = (object) num;
       this.ChainCombos.Location = new System.Drawing.Point(91, 132);
       this.ChainCombos.Name = "ChainCombos";
       this.ChainCombos.Properties.Buttons.AddRange(new EditorButton[1]
@@ -859,15 +823,13 @@ namespace Jormungandr
       });
       this.ChainCombos.Size = new System.Drawing.Size(38, 20);
       this.ChainCombos.TabIndex = 21;
-      SpinEdit appetite = this.Appetite;
-      num = new Decimal(new int[4]
+      this.Appetite.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      appetite.EditValue = (object) num;
       this.Appetite.Location = new System.Drawing.Point(258, 106);
       this.Appetite.Name = "Appetite";
       this.Appetite.Properties.Buttons.AddRange(new EditorButton[1]
@@ -886,15 +848,13 @@ namespace Jormungandr
       });
       this.Appetite.Size = new System.Drawing.Size(38, 20);
       this.Appetite.TabIndex = 18;
-      SpinEdit harvesting = this.Harvesting;
-      num = new Decimal(new int[4]
+      this.Harvesting.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      harvesting.EditValue = (object) num;
       this.Harvesting.Location = new System.Drawing.Point(258, 132);
       this.Harvesting.Name = "Harvesting";
       this.Harvesting.Properties.Buttons.AddRange(new EditorButton[1]
@@ -913,15 +873,13 @@ namespace Jormungandr
       });
       this.Harvesting.Size = new System.Drawing.Size(38, 20);
       this.Harvesting.TabIndex = 22;
-      SpinEdit haggling = this.Haggling;
-      num = new Decimal(new int[4]
+      this.Haggling.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      haggling.EditValue = (object) num;
       this.Haggling.Location = new System.Drawing.Point(370, 106);
       this.Haggling.Name = "Haggling";
       this.Haggling.Properties.Buttons.AddRange(new EditorButton[1]
@@ -940,15 +898,13 @@ namespace Jormungandr
       });
       this.Haggling.Size = new System.Drawing.Size(38, 20);
       this.Haggling.TabIndex = 19;
-      SpinEdit mining = this.Mining;
-      num = new Decimal(new int[4]
+      this.Mining.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      mining.EditValue = (object) num;
       this.Mining.Location = new System.Drawing.Point(370, 132);
       this.Mining.Name = "Mining";
       this.Mining.Properties.Buttons.AddRange(new EditorButton[1]
@@ -967,15 +923,13 @@ namespace Jormungandr
       });
       this.Mining.Size = new System.Drawing.Size(38, 20);
       this.Mining.TabIndex = 23;
-      SpinEdit trapEvasion = this.TrapEvasion;
-      num = new Decimal(new int[4]
+      this.TrapEvasion.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      trapEvasion.EditValue = (object) num;
       this.TrapEvasion.Location = new System.Drawing.Point(530, 106);
       this.TrapEvasion.Name = "TrapEvasion";
       this.TrapEvasion.Properties.Buttons.AddRange(new EditorButton[1]
@@ -994,15 +948,13 @@ namespace Jormungandr
       });
       this.TrapEvasion.Size = new System.Drawing.Size(38, 20);
       this.TrapEvasion.TabIndex = 20;
-      SpinEdit sprinting = this.Sprinting;
-      num = new Decimal(new int[4]
+      this.Sprinting.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      sprinting.EditValue = (object) num;
       this.Sprinting.Location = new System.Drawing.Point(530, 132);
       this.Sprinting.Name = "Sprinting";
       this.Sprinting.Properties.Buttons.AddRange(new EditorButton[1]
@@ -1021,15 +973,13 @@ namespace Jormungandr
       });
       this.Sprinting.Size = new System.Drawing.Size(38, 20);
       this.Sprinting.TabIndex = 24;
-      SpinEdit duplication = this.Duplication;
-      num = new Decimal(new int[4]
+      this.Duplication.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      duplication.EditValue = (object) num;
       this.Duplication.Location = new System.Drawing.Point(91, 158);
       this.Duplication.Name = "Duplication";
       this.Duplication.Properties.Buttons.AddRange(new EditorButton[1]
@@ -1048,15 +998,13 @@ namespace Jormungandr
       });
       this.Duplication.Size = new System.Drawing.Size(38, 20);
       this.Duplication.TabIndex = 25;
-      SpinEdit ocarina = this.Ocarina;
-      num = new Decimal(new int[4]
+      this.Ocarina.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      ocarina.EditValue = (object) num;
       this.Ocarina.Location = new System.Drawing.Point(91, 184);
       this.Ocarina.Name = "Ocarina";
       this.Ocarina.Properties.Buttons.AddRange(new EditorButton[1]
@@ -1075,15 +1023,13 @@ namespace Jormungandr
       });
       this.Ocarina.Size = new System.Drawing.Size(38, 20);
       this.Ocarina.TabIndex = 29;
-      SpinEdit augury = this.Augury;
-      num = new Decimal(new int[4]
+      this.Augury.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      augury.EditValue = (object) num;
       this.Augury.Location = new System.Drawing.Point(258, 158);
       this.Augury.Name = "Augury";
       this.Augury.Properties.Buttons.AddRange(new EditorButton[1]
@@ -1102,15 +1048,13 @@ namespace Jormungandr
       });
       this.Augury.Size = new System.Drawing.Size(38, 20);
       this.Augury.TabIndex = 26;
-      SpinEdit bunnyCall = this.BunnyCall;
-      num = new Decimal(new int[4]
+      this.BunnyCall.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      bunnyCall.EditValue = (object) num;
       this.BunnyCall.Location = new System.Drawing.Point(258, 184);
       this.BunnyCall.Name = "BunnyCall";
       this.BunnyCall.Properties.Buttons.AddRange(new EditorButton[1]
@@ -1129,15 +1073,13 @@ namespace Jormungandr
       });
       this.BunnyCall.Size = new System.Drawing.Size(38, 20);
       this.BunnyCall.TabIndex = 30;
-      SpinEdit stealth = this.Stealth;
-      num = new Decimal(new int[4]
+      this.Stealth.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      stealth.EditValue = (object) num;
       this.Stealth.Location = new System.Drawing.Point(370, 158);
       this.Stealth.Name = "Stealth";
       this.Stealth.Properties.Buttons.AddRange(new EditorButton[1]
@@ -1156,15 +1098,13 @@ namespace Jormungandr
       });
       this.Stealth.Size = new System.Drawing.Size(38, 20);
       this.Stealth.TabIndex = 27;
-      SpinEdit charge = this.Charge;
-      num = new Decimal(new int[4]
+      this.Charge.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      charge.EditValue = (object) num;
       this.Charge.Location = new System.Drawing.Point(370, 184);
       this.Charge.Name = "Charge";
       this.Charge.Properties.Buttons.AddRange(new EditorButton[1]
@@ -1182,16 +1122,14 @@ namespace Jormungandr
         0
       });
       this.Charge.Size = new System.Drawing.Size(38, 20);
-      this.Charge.TabIndex = 31 /*0x1F*/;
-      SpinEdit pickpocketing = this.Pickpocketing;
-      num = new Decimal(new int[4]
+      this.Charge.TabIndex = 31;
+      this.Pickpocketing.EditValue = new Decimal(new int[4]
       {
         0,
         0,
         0,
         0
       });
-      pickpocketing.EditValue = (object) num;
       this.Pickpocketing.Location = new System.Drawing.Point(530, 158);
       this.Pickpocketing.Name = "Pickpocketing";
       this.Pickpocketing.Properties.Buttons.AddRange(new EditorButton[1]
@@ -1212,69 +1150,69 @@ namespace Jormungandr
       this.Pickpocketing.TabIndex = 28;
       this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
       this.AutoScaleMode = AutoScaleMode.Font;
-      this.Controls.Add((Control) this.Sprinting);
-      this.Controls.Add((Control) this.Zoology);
-      this.Controls.Add((Control) this.Pickpocketing);
-      this.Controls.Add((Control) this.TrapEvasion);
-      this.Controls.Add((Control) this.Parapsychology);
-      this.Controls.Add((Control) this.Synthesis);
-      this.Controls.Add((Control) this.Artistry);
-      this.Controls.Add((Control) this.Charge);
-      this.Controls.Add((Control) this.Mining);
-      this.Controls.Add((Control) this.Demonology);
-      this.Controls.Add((Control) this.Stealth);
-      this.Controls.Add((Control) this.Haggling);
-      this.Controls.Add((Control) this.Entomology);
-      this.Controls.Add((Control) this.Compounding);
-      this.Controls.Add((Control) this.Alchemy);
-      this.Controls.Add((Control) this.BunnyCall);
-      this.Controls.Add((Control) this.Harvesting);
-      this.Controls.Add((Control) this.Ornithology);
-      this.Controls.Add((Control) this.Augury);
-      this.Controls.Add((Control) this.Appetite);
-      this.Controls.Add((Control) this.Botany);
-      this.Controls.Add((Control) this.Crafting);
-      this.Controls.Add((Control) this.Cooking);
-      this.Controls.Add((Control) this.Ocarina);
-      this.Controls.Add((Control) this.ChainCombos);
-      this.Controls.Add((Control) this.Robotics);
-      this.Controls.Add((Control) this.Duplication);
-      this.Controls.Add((Control) this.TreasureSense);
-      this.Controls.Add((Control) this.Anthropology);
-      this.Controls.Add((Control) this.Engeniering);
-      this.Controls.Add((Control) this.Smithery);
-      this.Controls.Add((Control) this.LPickpocketing1);
-      this.Controls.Add((Control) this.LBunnyCall1);
-      this.Controls.Add((Control) this.LSprinting1);
-      this.Controls.Add((Control) this.LAugury1);
-      this.Controls.Add((Control) this.LParapsychology1);
-      this.Controls.Add((Control) this.LCharge1);
-      this.Controls.Add((Control) this.LHarvesting1);
-      this.Controls.Add((Control) this.LStealth1);
-      this.Controls.Add((Control) this.LBotany1);
-      this.Controls.Add((Control) this.LOcarina1);
-      this.Controls.Add((Control) this.LMining1);
-      this.Controls.Add((Control) this.LDuplication1);
-      this.Controls.Add((Control) this.LEntomology1);
-      this.Controls.Add((Control) this.LChainCombos1);
-      this.Controls.Add((Control) this.LAnthropology1);
-      this.Controls.Add((Control) this.LTrapEvasion1);
-      this.Controls.Add((Control) this.LSynthesis1);
-      this.Controls.Add((Control) this.LAppetite1);
-      this.Controls.Add((Control) this.LCrafting1);
-      this.Controls.Add((Control) this.LHaggling1);
-      this.Controls.Add((Control) this.LCompounding1);
-      this.Controls.Add((Control) this.LTreasureSense1);
-      this.Controls.Add((Control) this.LEngeniering1);
-      this.Controls.Add((Control) this.LZoology1);
-      this.Controls.Add((Control) this.LArtistry1);
-      this.Controls.Add((Control) this.LOrnithology1);
-      this.Controls.Add((Control) this.LCooking1);
-      this.Controls.Add((Control) this.LDemonology1);
-      this.Controls.Add((Control) this.LAlchemy1);
-      this.Controls.Add((Control) this.LRobotics1);
-      this.Controls.Add((Control) this.LSmith1);
-      this.Name = nameof (CharacterFieldSkills);
+      this.Controls.Add(this.Sprinting);
+      this.Controls.Add(this.Zoology);
+      this.Controls.Add(this.Pickpocketing);
+      this.Controls.Add(this.TrapEvasion);
+      this.Controls.Add(this.Parapsychology);
+      this.Controls.Add(this.Synthesis);
+      this.Controls.Add(this.Artistry);
+      this.Controls.Add(this.Charge);
+      this.Controls.Add(this.Mining);
+      this.Controls.Add(this.Demonology);
+      this.Controls.Add(this.Stealth);
+      this.Controls.Add(this.Haggling);
+      this.Controls.Add(this.Entomology);
+      this.Controls.Add(this.Compounding);
+      this.Controls.Add(this.Alchemy);
+      this.Controls.Add(this.BunnyCall);
+      this.Controls.Add(this.Harvesting);
+      this.Controls.Add(this.Ornithology);
+      this.Controls.Add(this.Augury);
+      this.Controls.Add(this.Appetite);
+      this.Controls.Add(this.Botany);
+      this.Controls.Add(this.Crafting);
+      this.Controls.Add(this.Cooking);
+      this.Controls.Add(this.Ocarina);
+      this.Controls.Add(this.ChainCombos);
+      this.Controls.Add(this.Robotics);
+      this.Controls.Add(this.Duplication);
+      this.Controls.Add(this.TreasureSense);
+      this.Controls.Add(this.Anthropology);
+      this.Controls.Add(this.Engeniering);
+      this.Controls.Add(this.Smithery);
+      this.Controls.Add(this.LPickpocketing1);
+      this.Controls.Add(this.LBunnyCall1);
+      this.Controls.Add(this.LSprinting1);
+      this.Controls.Add(this.LAugury1);
+      this.Controls.Add(this.LParapsychology1);
+      this.Controls.Add(this.LCharge1);
+      this.Controls.Add(this.LHarvesting1);
+      this.Controls.Add(this.LStealth1);
+      this.Controls.Add(this.LBotany1);
+      this.Controls.Add(this.LOcarina1);
+      this.Controls.Add(this.LMining1);
+      this.Controls.Add(this.LDuplication1);
+      this.Controls.Add(this.LEntomology1);
+      this.Controls.Add(this.LChainCombos1);
+      this.Controls.Add(this.LAnthropology1);
+      this.Controls.Add(this.LTrapEvasion1);
+      this.Controls.Add(this.LSynthesis1);
+      this.Controls.Add(this.LAppetite1);
+      this.Controls.Add(this.LCrafting1);
+      this.Controls.Add(this.LHaggling1);
+      this.Controls.Add(this.LCompounding1);
+      this.Controls.Add(this.LTreasureSense1);
+      this.Controls.Add(this.LEngeniering1);
+      this.Controls.Add(this.LZoology1);
+      this.Controls.Add(this.LArtistry1);
+      this.Controls.Add(this.LOrnithology1);
+      this.Controls.Add(this.LCooking1);
+      this.Controls.Add(this.LDemonology1);
+      this.Controls.Add(this.LAlchemy1);
+      this.Controls.Add(this.LRobotics1);
+      this.Controls.Add(this.LSmith1);
+      this.Name = "CharacterFieldSkills";
       this.Size = new System.Drawing.Size(573, 208);
       this.Smithery.Properties.EndInit();
       this.Cooking.Properties.EndInit();
