@@ -76,7 +76,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 Form editor = NewEditor();
-                ComboBoxEdit combo = Ui.Field<ComboBoxEdit>(editor, "BT_ComobBox");
+                ComboBoxEdit combo = Ui.Field<ComboBoxEdit>(editor, "BT_ComboBox");
                 var lists = TrophyLists.Select(name => Ui.Field<CheckedListBoxControl>(editor, name)).ToArray();
 
                 combo.SelectedIndex = 3;

@@ -50,7 +50,7 @@ namespace Jormungandr
         internal System.Windows.Forms.GroupBox WeaponDataGroup;
         internal System.Windows.Forms.Label LWpnDataActivate;
         internal System.Windows.Forms.GroupBox BTGroup;
-        private DevExpress.XtraEditors.ComboBoxEdit BT_ComobBox;
+        private DevExpress.XtraEditors.ComboBoxEdit BT_ComboBox;
         internal System.Windows.Forms.Label LBTActivate;
         private DevExpress.XtraEditors.CheckEdit QuestData_100;
         private DevExpress.XtraEditors.CheckEdit MonsterData_100;

@@ -73,7 +73,7 @@ namespace Jormungandr
 
         /// <summary>
         /// This order fixes the character index: 0 is Edge and 8 is Arumat. It matches the
-        /// character tab order and BT_ComobBox entries 2 to 10 (combo index minus 2).
+        /// character tab order and BT_ComboBox entries 2 to 10 (combo index minus 2).
         /// </summary>
         internal string[] CharacterNames = { "Edge Maverick", "Reimi Saionji", "Faize Sheifa Beleth", "Lymle Lemuri Phi", "Bacchus D-79", "Meracle Chamlotte", "Sarah Jerand", "Myuria Tionysus", "Arumat P. Thanatos" };
 

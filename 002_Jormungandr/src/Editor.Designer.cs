@@ -100,7 +100,7 @@ namespace Jormungandr
             this.WpnData_100 = new DevExpress.XtraEditors.CheckEdit();
             this.LWpnDataActivate = new System.Windows.Forms.Label();
             this.BTGroup = new System.Windows.Forms.GroupBox();
-            this.BT_ComobBox = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.BT_ComboBox = new DevExpress.XtraEditors.ComboBoxEdit();
             this.LBTActivate = new System.Windows.Forms.Label();
             this.JorMainMonsterDataTab = new DevExpress.XtraTab.XtraTabPage();
             this.MonsterGridControl = new DevExpress.XtraGrid.GridControl();
@@ -198,7 +198,7 @@ namespace Jormungandr
             this.WeaponDataGroup.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.WpnData_100.Properties)).BeginInit();
             this.BTGroup.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.BT_ComobBox.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BT_ComboBox.Properties)).BeginInit();
             this.JorMainMonsterDataTab.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.MonsterGridControl)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.MonsterDataSource)).BeginInit();
@@ -973,7 +973,7 @@ namespace Jormungandr
             // BTGroup
             // 
             this.BTGroup.BackColor = System.Drawing.Color.Transparent;
-            this.BTGroup.Controls.Add(this.BT_ComobBox);
+            this.BTGroup.Controls.Add(this.BT_ComboBox);
             this.BTGroup.Controls.Add(this.LBTActivate);
             this.BTGroup.Location = new System.Drawing.Point(288, 30);
             this.BTGroup.Name = "BTGroup";
@@ -983,13 +983,13 @@ namespace Jormungandr
             this.BTGroup.Tag = "";
             this.BTGroup.Text = "Battle Trophy Data";
             // 
-            // BT_ComobBox
+            // BT_ComboBox
             // 
-            this.BT_ComobBox.Location = new System.Drawing.Point(105, 15);
-            this.BT_ComobBox.Name = "BT_ComobBox";
-            this.BT_ComobBox.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.BT_ComboBox.Location = new System.Drawing.Point(105, 15);
+            this.BT_ComboBox.Name = "BT_ComboBox";
+            this.BT_ComboBox.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.BT_ComobBox.Properties.Items.AddRange(new object[] {
+            this.BT_ComboBox.Properties.Items.AddRange(new object[] {
             "None",
             "100%\tAll",
             "100%\tEdge ",
@@ -1001,10 +1001,10 @@ namespace Jormungandr
             "100%\tSarah",
             "100%\tMyuria",
             "100%\tArumat"});
-            this.BT_ComobBox.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-            this.BT_ComobBox.Size = new System.Drawing.Size(162, 20);
-            this.BT_ComobBox.TabIndex = 1;
-            this.BT_ComobBox.SelectedIndexChanged += new System.EventHandler(this.BT_ComobBox_SelectedIndexChanged);
+            this.BT_ComboBox.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.BT_ComboBox.Size = new System.Drawing.Size(162, 20);
+            this.BT_ComboBox.TabIndex = 1;
+            this.BT_ComboBox.SelectedIndexChanged += new System.EventHandler(this.BT_ComboBox_SelectedIndexChanged);
             // 
             // LBTActivate
             // 
@@ -1404,7 +1404,7 @@ namespace Jormungandr
             ((System.ComponentModel.ISupportInitialize)(this.WpnData_100.Properties)).EndInit();
             this.BTGroup.ResumeLayout(false);
             this.BTGroup.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.BT_ComobBox.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BT_ComboBox.Properties)).EndInit();
             this.JorMainMonsterDataTab.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.MonsterGridControl)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.MonsterDataSource)).EndInit();

@@ -45,7 +45,7 @@ namespace Jormungandr
                     openFile.readWpnData(reader, worker, e);
                     openFile.readMonsterData(reader, worker, e);
                     openFile.readQuestData(reader, worker, e);
-                    openFile.readChracterData(reader, worker, e);
+                    openFile.readCharacterData(reader, worker, e);
 
                     // The reader is closed before any add-on's Open runs. Each add-on gets
                     // plugin.File and this worker.
@@ -271,12 +271,12 @@ namespace Jormungandr
         /// <summary>
         /// Check all Battle Trophy Data
         /// </summary>
-        private void BT_ComobBox_SelectedIndexChanged(object sender, EventArgs e)
+        private void BT_ComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Index 1 is "All". Indexes 2 to 10 check one character's list in CharacterNames order
             // without clearing the others. Index 0 ("None") and -1 (no selection) uncheck all nine
             // lists.
-            if (BT_ComobBox.SelectedIndex == 1)
+            if (BT_ComboBox.SelectedIndex == 1)
             {
                 EdgeBTCheckList.CheckAll();
                 ReimiBTCheckList.CheckAll();
@@ -288,23 +288,23 @@ namespace Jormungandr
                 MyuriaBTCheckList.CheckAll();
                 ArumatBTCheckList.CheckAll();
             }
-            else if (BT_ComobBox.SelectedIndex == 2)
+            else if (BT_ComboBox.SelectedIndex == 2)
                 EdgeBTCheckList.CheckAll();
-            else if (BT_ComobBox.SelectedIndex == 3)
+            else if (BT_ComboBox.SelectedIndex == 3)
                 ReimiBTCheckList.CheckAll();
-            else if (BT_ComobBox.SelectedIndex == 4)
+            else if (BT_ComboBox.SelectedIndex == 4)
                 FaizeBTCheckList.CheckAll();
-            else if (BT_ComobBox.SelectedIndex == 5)
+            else if (BT_ComboBox.SelectedIndex == 5)
                 LymleBTCheckList.CheckAll();
-            else if (BT_ComobBox.SelectedIndex == 6)
+            else if (BT_ComboBox.SelectedIndex == 6)
                 BacchusBTCheckList.CheckAll();
-            else if (BT_ComobBox.SelectedIndex == 7)
+            else if (BT_ComboBox.SelectedIndex == 7)
                 MeracleBTCheckList.CheckAll();
-            else if (BT_ComobBox.SelectedIndex == 8)
+            else if (BT_ComboBox.SelectedIndex == 8)
                 SarahBTCheckList.CheckAll();
-            else if (BT_ComobBox.SelectedIndex == 9)
+            else if (BT_ComboBox.SelectedIndex == 9)
                 MyuriaBTCheckList.CheckAll();
-            else if (BT_ComobBox.SelectedIndex == 10)
+            else if (BT_ComboBox.SelectedIndex == 10)
                 ArumatBTCheckList.CheckAll();
             else
             {

@@ -136,7 +136,7 @@ namespace Jormungandr
 
                     // Nine characters times 100 trophies gives 900 steps. BTcomp is not reset per
                     // character, so progress runs once from 1 to 100 across all of them.
-                    worker.ReportProgress(Convert.ToInt32((BTcomp*100/900)), "Battle Trophies");
+                    worker.ReportProgress(BTcomp*100/900, "Battle Trophies");
                     //Expensive Meothds Placeholder
                     System.Threading.Thread.Sleep(1);
 
@@ -146,7 +146,7 @@ namespace Jormungandr
                     // prints as "0", which matches no bit, so nothing is checked.
                     foreach (string Btype in bTs.ToString().Split(new[] {", "}, StringSplitOptions.None))
                     {
-                        if (arr[c].Equals((int) (BTs) Enum.Parse(typeof (BTs), Btype.ToString())))
+                        if (arr[c].Equals((int) (BTs) Enum.Parse(typeof (BTs), Btype)))
                         {
                             bTotalValue += arr[c];
                             if (BTValue != 0 && Convert.ToUInt16(bTs) == BTValue)
@@ -216,14 +216,14 @@ namespace Jormungandr
                         break;
                     }
 
-                    worker.ReportProgress(Convert.ToInt32((BTcomp * 100 / 22)), "Ship Data");
+                    worker.ReportProgress(BTcomp * 100 / 22, "Ship Data");
                     //Expensive Meothds Placeholder
                     System.Threading.Thread.Sleep(1);
                     try
                     {
                         foreach (string Btype in bTs.ToString().Split(new[] { ", " }, StringSplitOptions.None))
                         {
-                            if (arr[c].Equals((int)(BTs)Enum.Parse(typeof(BTs), Btype.ToString())))
+                            if (arr[c].Equals((int)(BTs)Enum.Parse(typeof(BTs), Btype)))
                             {
                                 bTotalValue += arr[c];
                                 if (BTValue != 0 && Convert.ToUInt16(bTs) == BTValue)
@@ -289,14 +289,14 @@ namespace Jormungandr
                         break;
                     }
 
-                    worker.ReportProgress(Convert.ToInt32((BTcomp * 100 / 147)), "Ship Data");
+                    worker.ReportProgress(BTcomp * 100 / 147, "Ship Data");
                     //Expensive Meothds Placeholder
                     System.Threading.Thread.Sleep(1);
          
             
                     foreach (string Btype in bTs.ToString().Split(new[] { ", " }, StringSplitOptions.None))
                     {
-                        if (arr[c].Equals((int)(BTs)Enum.Parse(typeof(BTs), Btype.ToString())))
+                        if (arr[c].Equals((int)(BTs)Enum.Parse(typeof(BTs), Btype)))
                         {
                             bTotalValue += arr[c];
                             if (BTValue != 0 && Convert.ToUInt16(bTs) == BTValue)
@@ -420,7 +420,7 @@ namespace Jormungandr
             form.refreshDataGrids();
         }
 
-        internal void readChracterData(Reader reader, BackgroundWorker worker, DoWorkEventArgs e)
+        internal void readCharacterData(Reader reader, BackgroundWorker worker, DoWorkEventArgs e)
         {
             
             reader.CurrentEndian = Endian.Little;

@@ -259,19 +259,19 @@ namespace Jormungandr
 			editor.plugin = this;
 			SetParent();
 			// PluginForm and editor refer to the same window instance.
-			PluginForm = this.editor as XtraForm;
+			PluginForm = this.editor;
 
-			DevExpress.XtraBars.BarButtonItem TestBtn = new BarButtonItem();
-			TestBtn.Name = "OpenEditor";
-			TestBtn.Caption = "Open Editor";
-			TestBtn.Glyph = Jormungandr.Properties.Resources.SO4_logo;
-			TestBtn.LargeGlyph = Jormungandr.Properties.Resources.SO4_logo;
-			TestBtn.ItemClick += new ItemClickEventHandler(this.TestBtn_ItemClick);
+			DevExpress.XtraBars.BarButtonItem OpenEditorBtn = new BarButtonItem();
+			OpenEditorBtn.Name = "OpenEditor";
+			OpenEditorBtn.Caption = "Open Editor";
+			OpenEditorBtn.Glyph = Jormungandr.Properties.Resources.SO4_logo;
+			OpenEditorBtn.LargeGlyph = Jormungandr.Properties.Resources.SO4_logo;
+			OpenEditorBtn.ItemClick += new ItemClickEventHandler(this.OpenEditorBtn_ItemClick);
 
 			RibbonPageGroup PluginRibbonPageGroup = new RibbonPageGroup();
 			PluginRibbonPageGroup.Name = "Jormungandr";
 			PluginRibbonPageGroup.Text = "Jörmungandr";
-			PluginRibbonPageGroup.ItemLinks.Add(TestBtn);
+			PluginRibbonPageGroup.ItemLinks.Add(OpenEditorBtn);
 			PluginRibbonPageGroup.ShowCaptionButton = false;		
 
 			Host.AddGroupToPage("MSERibbonStartPage", PluginRibbonPageGroup, this);
@@ -283,7 +283,7 @@ namespace Jormungandr
 		{
 			// If Form is null, MdiParent becomes null and the editor opens as a top-level window
 			// instead of an MDI child.
-			editor.MdiParent = this.Form as Form;
+			editor.MdiParent = this.Form;
 		}
 		#endregion
 
@@ -425,7 +425,7 @@ namespace Jormungandr
 		#region Ribbon Items
 		static string newline = Environment.NewLine;
 
-		public void TestBtn_ItemClick(object sender, ItemClickEventArgs e)
+		public void OpenEditorBtn_ItemClick(object sender, ItemClickEventArgs e)
 		{
 			Show();
 		}

@@ -92,7 +92,7 @@ namespace Jormungandr
 
 						// i counts bits over all lists, 9 × 100 = 900, so the percent reaches 100
 						// at the last bit; i = 450 gives 50.
-						worker.ReportProgress(Convert.ToInt32((i * 100) / 900), "Battle Trophies");
+						worker.ReportProgress((i * 100) / 900, "Battle Trophies");
 						Thread.Sleep(1);
 
 						if (cl[x].GetItemChecked(y) == true)
@@ -159,7 +159,7 @@ namespace Jormungandr
 					}
 
 					// 22 items in all, so i = 22 gives 100 percent and i = 11 gives 50.
-					worker.ReportProgress(Convert.ToInt32((i * 100) / 22), "Ship Data");
+					worker.ReportProgress((i * 100) / 22, "Ship Data");
 					Thread.Sleep(1);
 
 					if (form.ShipDataList.GetItemChecked(y) == true)
@@ -209,7 +209,7 @@ namespace Jormungandr
 						return;
 					}
 
-					worker.ReportProgress(Convert.ToInt32((i * 100) / 147), "Ship Data");
+					worker.ReportProgress((i * 100) / 147, "Ship Data");
 					Thread.Sleep(1);
 
 					if (form.WeaponDataList.GetItemChecked(y) == true)
