@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Windows.Forms;
 using System.ComponentModel;
 using System.Resources;
 using PluginInterface;
